@@ -1,0 +1,11 @@
+namespace eDocEngineX
+{
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Delegate for OnEMailConnected, kept out of COM by ComVisible(false).
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IgtSVGEngineXEvents_OnEMailConnectedEventHandler();
+}

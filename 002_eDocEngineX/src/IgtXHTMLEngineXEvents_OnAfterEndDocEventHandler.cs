@@ -1,0 +1,10 @@
+namespace eDocEngineX
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Not visible to COM. It is the managed handler type for OnAfterEndDoc.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IgtXHTMLEngineXEvents_OnAfterEndDocEventHandler();
+}
