@@ -504,5 +504,41 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(293)]
         public virtual extern void ClearStamp();
+
+        public virtual extern event IgtDIFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtDIFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtDIFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtDIFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtDIFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtDIFEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtDIFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtDIFEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtDIFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtDIFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtDIFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtDIFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtDIFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtDIFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtDIFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtDIFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtDIFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtDIFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

@@ -130,9 +130,7 @@ namespace eDocEngineX {
         
         public void OnCellDraw(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p) {
             if ((this.m_OnCellDrawDelegate != null)) {
-                // The cell value argument goes to the delegate as out, so the handler must assign
-                // it before returning, and whatever it writes replaces the engine's value.
-                this.m_OnCellDrawDelegate(a, b, out c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
+                this.m_OnCellDrawDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
             }
         }
         

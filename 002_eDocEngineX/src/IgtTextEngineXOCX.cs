@@ -193,42 +193,33 @@ namespace eDocEngineX
     }
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IgtTextEngineXEvents_OnAfterBeginDocEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IgtTextEngineXEvents_OnAfterBeginPageEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IgtTextEngineXEvents_OnAfterEndDocEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtTextEngineXEvents_OnAfterEndPageEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IgtTextEngineXEvents_OnBeforeBeginDocEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IgtTextEngineXEvents_OnBeforeBeginPageEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IgtTextEngineXEvents_OnBeforeEndDocEventHandler();
 
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IgtTextEngineXEvents_OnBeforeEndPageEventHandler();
 
     /// <summary>
     /// Value is passed by reference as a BSTR; whatever the handler leaves in it is marshalled back
     /// to the engine as the result for Variables.
     /// </summary>
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtTextEngineXEvents_OnCalcVariablesEventHandler([In(), MarshalAs(UnmanagedType.BStr)] string Variables, [In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string Value);
 
@@ -237,7 +228,6 @@ namespace eDocEngineX
     /// needs to change the values it wants to override.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(((short)(16)))]
     public delegate void IgtTextEngineXEvents_OnCellDrawEventHandler([In()] int Row, [In()] int Column, [In(), Out()] ref int PenColor, [In(), Out()] ref TxgtPenStyle PenStyle, [In(), Out()] ref int PenWidth, [In(), Out()] ref int BrushColor, [In(), Out()] ref TxgtBrushStyle BrushStyle, [In(), Out(), MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [In(), Out()] ref bool FrameIsLeft, [In(), Out()] ref bool FrameIsTop, [In(), Out()] ref bool FrameIsRight, [In(), Out()] ref bool FrameIsBottom, [In(), Out()] ref double FrameLeft, [In(), Out()] ref double FrameTop, [In(), Out()] ref double FrameRight, [In(), Out()] ref double FrameBottom);
 
     /// <summary>
@@ -330,4 +320,28 @@ namespace eDocEngineX
         [PreserveSig()]
         void OnCellDrawEx([In()] int Row, [In()] int Column, [In(), Out()] ref int PenColor, [In(), Out()] ref TxgtPenStyle PenStyle, [In(), Out()] ref int PenWidth, [In(), Out()] ref int BrushColor, [In(), Out()] ref TxgtBrushStyle BrushStyle, [In(), Out(), MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [In(), Out()] ref bool FrameIsLeft, [In(), Out()] ref bool FrameIsTop, [In(), Out()] ref bool FrameIsRight, [In(), Out()] ref bool FrameIsBottom, [In(), Out()] ref double FrameLeft, [In(), Out()] ref double FrameTop, [In(), Out()] ref double FrameRight, [In(), Out()] ref double FrameBottom, [In(), Out()] ref TxgtHAlignment Align, [In(), Out()] ref int TextColor);
     }
+
+    [ComVisible(false)]
+    public delegate void IgtTextEngineXEvents_OnEMailErrorEventHandler([In(), MarshalAs(UnmanagedType.BStr)] string ErrMsg);
+
+    [ComVisible(false)]
+    public delegate void IgtTextEngineXEvents_OnEMailConnectedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtTextEngineXEvents_OnEMailDisConnectedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtTextEngineXEvents_OnEMailSuccessEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtTextEngineXEvents_OnEMailStatusEventHandler([In()] TxgtIdStatus AStatus, [In(), MarshalAs(UnmanagedType.BStr)] string AStatusText);
+
+    [ComVisible(false)]
+    public delegate void IgtTextEngineXEvents_OnEMailEventHandler([In(), MarshalAs(UnmanagedType.Interface), Out()] ref gtEMailSettingsX EMailInfo, [In(), Out()] ref bool Continue, [In(), Out()] ref bool CancelEmail);
+
+    [ComVisible(false)]
+    public delegate void IgtTextEngineXEvents_OnErrorEventHandler([In(), MarshalAs(UnmanagedType.BStr)] string Msg);
+
+    [ComVisible(false)]
+    public delegate void IgtTextEngineXEvents_OnCellDrawExEventHandler([In()] int Row, [In()] int Column, [In(), Out()] ref int PenColor, [In(), Out()] ref TxgtPenStyle PenStyle, [In(), Out()] ref int PenWidth, [In(), Out()] ref int BrushColor, [In(), Out()] ref TxgtBrushStyle BrushStyle, [In(), Out(), MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [In(), Out()] ref bool FrameIsLeft, [In(), Out()] ref bool FrameIsTop, [In(), Out()] ref bool FrameIsRight, [In(), Out()] ref bool FrameIsBottom, [In(), Out()] ref double FrameLeft, [In(), Out()] ref double FrameTop, [In(), Out()] ref double FrameRight, [In(), Out()] ref double FrameBottom, [In(), Out()] ref TxgtHAlignment Align, [In(), Out()] ref int TextColor);
 }

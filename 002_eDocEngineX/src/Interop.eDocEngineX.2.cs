@@ -179,43 +179,57 @@ namespace eDocEngineX
         void OnCellDrawEx([In()] int Row, [In()] int Column, [In()] [Out()] ref int PenColor, [In()] [Out()] ref TxgtPenStyle PenStyle, [In()] [Out()] ref int PenWidth, [In()] [Out()] ref int BrushColor, [In()] [Out()] ref TxgtBrushStyle BrushStyle, [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [In()] [Out()] ref bool FrameIsLeft, [In()] [Out()] ref bool FrameIsTop, [In()] [Out()] ref bool FrameIsRight, [In()] [Out()] ref bool FrameIsBottom, [In()] [Out()] ref double FrameLeft, [In()] [Out()] ref double FrameTop, [In()] [Out()] ref double FrameRight, [In()] [Out()] ref double FrameBottom, [In()] [Out()] ref TxgtHAlignment Align, [In()] [Out()] ref int TextColor);
     }
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnAfterBeginDocEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnAfterBeginPageEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnAfterEndDocEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnAfterEndPageEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnBeforeBeginDocEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnBeforeBeginPageEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnBeforeEndDocEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnBeforeEndPageEventHandler();
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnCalcVariablesEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string Variables, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string Value);
     
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void IgtQuattroProEngineXEvents_OnCellDrawEventHandler([In()] int Row, [In()] int Column, [In()] [Out()] ref int PenColor, [In()] [Out()] ref TxgtPenStyle PenStyle, [In()] [Out()] ref int PenWidth, [In()] [Out()] ref int BrushColor, [In()] [Out()] ref TxgtBrushStyle BrushStyle, [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [In()] [Out()] ref bool FrameIsLeft, [In()] [Out()] ref bool FrameIsTop, [In()] [Out()] ref bool FrameIsRight, [In()] [Out()] ref bool FrameIfBottom, [In()] [Out()] ref double FrameLeft, [In()] [Out()] ref double FrameTop, [In()] [Out()] ref double FrameRight, [In()] [Out()] ref double FrameBottom);
+
+    [ComVisible(false)]
+    public delegate void IgtQuattroProEngineXEvents_OnEMailErrorEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string ErrMsg);
+
+    [ComVisible(false)]
+    public delegate void IgtQuattroProEngineXEvents_OnEMailConnectedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtQuattroProEngineXEvents_OnEMailDisConnectedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtQuattroProEngineXEvents_OnEMailSuccessEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtQuattroProEngineXEvents_OnEMailStatusEventHandler([In()] TxgtIdStatus AStatus, [In()] [MarshalAs(UnmanagedType.BStr)] string AStatusText);
+
+    [ComVisible(false)]
+    public delegate void IgtQuattroProEngineXEvents_OnEMailEventHandler([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref gtEMailSettingsX EMailInfo, [In()] [Out()] ref bool Continue, [In()] [Out()] ref bool CancelEmail);
+
+    [ComVisible(false)]
+    public delegate void IgtQuattroProEngineXEvents_OnErrorEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string Msg);
+
+    [ComVisible(false)]
+    public delegate void IgtQuattroProEngineXEvents_OnCellDrawExEventHandler([In()] int Row, [In()] int Column, [In()] [Out()] ref int PenColor, [In()] [Out()] ref TxgtPenStyle PenStyle, [In()] [Out()] ref int PenWidth, [In()] [Out()] ref int BrushColor, [In()] [Out()] ref TxgtBrushStyle BrushStyle, [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [In()] [Out()] ref bool FrameIsLeft, [In()] [Out()] ref bool FrameIsTop, [In()] [Out()] ref bool FrameIsRight, [In()] [Out()] ref bool FrameIsBottom, [In()] [Out()] ref double FrameLeft, [In()] [Out()] ref double FrameTop, [In()] [Out()] ref double FrameRight, [In()] [Out()] ref double FrameBottom, [In()] [Out()] ref TxgtHAlignment Align, [In()] [Out()] ref int TextColor);
 }

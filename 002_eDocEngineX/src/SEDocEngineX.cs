@@ -209,6 +209,42 @@ namespace eDocEngineX
         public extern virtual void ClearWatermark();
         [DispId(305)]
         public extern virtual void ClearStamp();
+
+        public virtual extern event IgtClipboardXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtClipboardXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtClipboardXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtClipboardXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtClipboardXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtClipboardXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtClipboardXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtClipboardXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtClipboardXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtClipboardXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtClipboardXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtClipboardXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtClipboardXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtClipboardXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtClipboardXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtClipboardXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtClipboardXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtClipboardXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 
     /// <summary>

@@ -511,7 +511,6 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnCellDrawEventHandler([System.Runtime.InteropServices.In()] int Row, [System.Runtime.InteropServices.In()] int Column, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int PenColor, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref TxgtPenStyle PenStyle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int PenWidth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int BrushColor, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref TxgtBrushStyle BrushStyle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool FrameIsLeft, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool FrameIsTop, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool FrameIsRight, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool FrameIsBottom, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double FrameLeft, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double FrameTop, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double FrameRight, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double FrameBottom);
     
@@ -519,7 +518,6 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnCalcVariablesEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Variables, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Value);
     
@@ -527,7 +525,6 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnBeforeBeginDocEventHandler();
     
@@ -535,7 +532,6 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnBeforeBeginPageEventHandler();
     
@@ -543,7 +539,6 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnBeforeEndDocEventHandler();
     
@@ -551,7 +546,6 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnBeforeEndPageEventHandler();
     
@@ -559,7 +553,6 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnAfterBeginDocEventHandler();
     
@@ -567,7 +560,6 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnAfterBeginPageEventHandler();
     
@@ -575,7 +567,6 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnAfterEndDocEventHandler();
     
@@ -583,7 +574,30 @@ namespace eDocEngineX {
     /// Represents the method that will handle  events.
     /// </summary>
     /// <param>All the parameters for events.</param>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtLotusEngineXEvents_OnAfterEndPageEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnEMailErrorEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrMsg);
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnEMailConnectedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnEMailDisConnectedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnEMailSuccessEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnEMailStatusEventHandler([System.Runtime.InteropServices.In()] TxgtIdStatus AStatus, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AStatusText);
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnEMailEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref gtEMailSettingsX EMailInfo, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool Continue, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool CancelEmail);
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnErrorEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Msg);
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnCellDrawExEventHandler([System.Runtime.InteropServices.In()] int Row, [System.Runtime.InteropServices.In()] int Column, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int PenColor, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref TxgtPenStyle PenStyle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int PenWidth, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int BrushColor, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref TxgtBrushStyle BrushStyle, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool FrameIsLeft, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool FrameIsTop, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool FrameIsRight, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref bool FrameIsBottom, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double FrameLeft, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double FrameTop, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double FrameRight, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref double FrameBottom, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref TxgtHAlignment Align, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int TextColor);
 }

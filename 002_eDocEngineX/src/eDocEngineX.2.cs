@@ -104,23 +104,18 @@ namespace eDocEngineX
     /// attributes of one IgtPDFEngineXEvents member. A delegate that drifts from its method no
     /// longer fits that event.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnEMailErrorEventHandler([In(), MarshalAs(UnmanagedType.BStr)] string ErrMsg);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnEMailConnectedEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnEMailDisConnectedEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnEMailSuccessEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnEMailStatusEventHandler([In()] TxgtIdStatus AStatus, [In()] [MarshalAs(UnmanagedType.BStr)] string AStatusText);
     
@@ -128,15 +123,12 @@ namespace eDocEngineX
     /// The ref on EMailInfo and on both bool flags must stay, or the handler's choices are never
     /// copied back to the caller.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnEMailEventHandler([In(), Out()] [MarshalAs(UnmanagedType.Interface)] ref gtEMailSettingsX EMailInfo, [In(), Out()] ref bool Continue, [In(), Out()] ref bool CancelEmail);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnCellDrawEventHandler([In()] int Row, [In()] int Column, [In(), Out()] ref int PenColor, [In(), Out()] ref TxgtPenStyle PenStyle, [In(), Out()] ref int PenWidth, [In(), Out()] ref int BrushColor, [In(), Out()] ref TxgtBrushStyle BrushStyle, [In(), Out()] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [In(), Out()] ref bool FrameIsLeft, [In(), Out()] ref bool FrameIsTop, [In(), Out()] ref bool FrameIsRight, [In(), Out()] ref bool FrameIsBottom, [In(), Out()] ref double FrameLeft, [In(), Out()] ref double FrameTop, [In(), Out()] ref double FrameRight, [In(), Out()] ref double FrameBottom);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnErrorEventHandler([In(), MarshalAs(UnmanagedType.BStr)] string Msg);
     
@@ -144,39 +136,30 @@ namespace eDocEngineX
     /// Value is an in/out BSTR; the handler answers by assigning to it, and Variables is read-only
     /// input.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnCalcVariablesEventHandler([In(), MarshalAs(UnmanagedType.BStr)] string Variables, [In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string Value);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnBeforeBeginDocEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnBeforeBeginPageEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnBeforeEndDocEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnBeforeEndPageEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnAfterBeginDocEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnAfterBeginPageEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnAfterEndDocEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnAfterEndPageEventHandler();
     
@@ -184,7 +167,6 @@ namespace eDocEngineX
     /// This delegate follows OnCellDrawEx and so ends with Align and TextColor; the OnCellDraw
     /// delegate above stops after FrameBottom.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void IgtPDFEngineXEvents_OnCellDrawExEventHandler([In()] int Row, [In()] int Column, [In(), Out()] ref int PenColor, [In(), Out()] ref TxgtPenStyle PenStyle, [In(), Out()] ref int PenWidth, [In(), Out()] ref int BrushColor, [In(), Out()] ref TxgtBrushStyle BrushStyle, [In(), Out()] [MarshalAs(UnmanagedType.Interface)] [ComAliasName("stdole.IFontDisp")] ref stdole.IFontDisp Font, [In(), Out()] ref bool FrameIsLeft, [In(), Out()] ref bool FrameIsTop, [In(), Out()] ref bool FrameIsRight, [In(), Out()] ref bool FrameIsBottom, [In(), Out()] ref double FrameLeft, [In(), Out()] ref double FrameTop, [In(), Out()] ref double FrameRight, [In(), Out()] ref double FrameBottom, [In(), Out()] ref TxgtHAlignment Align, [In(), Out()] ref int TextColor);
     

@@ -345,35 +345,27 @@ namespace eDocEngineX {
     /// can forward the call.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnAfterBeginDocEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnAfterBeginPageEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnAfterEndDocEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnAfterEndPageEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnBeforeBeginDocEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnBeforeBeginPageEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnBeforeEndDocEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnBeforeEndPageEventHandler();
     
     /// <summary>
@@ -381,7 +373,6 @@ namespace eDocEngineX {
     /// engine.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnCalcVariablesEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Variables, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string Value);
     
     /// <summary>
@@ -389,6 +380,29 @@ namespace eDocEngineX {
     /// from reaching the engine.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtSYLKEngineXEvents_OnCellDrawEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Row, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Column, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] ref int PenColor, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref TxgtPenStyle PenStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] ref int PenWidth, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] ref int BrushColor, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref TxgtBrushStyle BrushStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")] ref stdole.IFontDisp Font, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FrameIsLeft, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FrameIsTop, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FrameIsRight, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FrameIsBottom, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] ref double FrameLeft, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] ref double FrameTop, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] ref double FrameRight, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] ref double FrameBottom);
+
+    [ComVisible(false)]
+    public delegate void IgtSYLKEngineXEvents_OnEMailErrorEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrMsg);
+
+    [ComVisible(false)]
+    public delegate void IgtSYLKEngineXEvents_OnEMailConnectedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtSYLKEngineXEvents_OnEMailDisConnectedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtSYLKEngineXEvents_OnEMailSuccessEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtSYLKEngineXEvents_OnEMailStatusEventHandler([System.Runtime.InteropServices.In()] TxgtIdStatus AStatus, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AStatusText);
+
+    [ComVisible(false)]
+    public delegate void IgtSYLKEngineXEvents_OnEMailEventHandler([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ref gtEMailSettingsX EMailInfo, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool Continue, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool CancelEmail);
+
+    [ComVisible(false)]
+    public delegate void IgtSYLKEngineXEvents_OnErrorEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Msg);
+
+    [ComVisible(false)]
+    public delegate void IgtSYLKEngineXEvents_OnCellDrawExEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Row, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Column, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] ref int PenColor, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref TxgtPenStyle PenStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] ref int PenWidth, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] ref int BrushColor, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref TxgtBrushStyle BrushStyle, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")] ref stdole.IFontDisp Font, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FrameIsLeft, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FrameIsTop, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FrameIsRight, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref bool FrameIsBottom, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] ref double FrameLeft, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] ref double FrameTop, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] ref double FrameRight, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] ref double FrameBottom, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] ref TxgtHAlignment Align, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] ref int TextColor);
 }

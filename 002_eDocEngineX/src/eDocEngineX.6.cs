@@ -308,6 +308,44 @@ namespace eDocEngineX {
         [System.Runtime.InteropServices.DispIdAttribute(324)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ClearStamp();
+
+        public virtual extern event IgtEMFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtEMFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtEMFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtEMFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtEMFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtEMFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtEMFEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtEMFEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtEMFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtEMFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtEMFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtEMFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtEMFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtEMFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtEMFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtEMFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtEMFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtEMFEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+        public virtual extern event IgtEMFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
     
     /// <summary>

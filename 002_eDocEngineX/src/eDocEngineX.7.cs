@@ -299,6 +299,44 @@ namespace eDocEngineX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(340)]
 		public virtual extern void NewSheet(bool AddNewPage);
+
+		public virtual extern event IgtExcelEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+		public virtual extern event IgtExcelEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+		public virtual extern event IgtExcelEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+		public virtual extern event IgtExcelEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+		public virtual extern event IgtExcelEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+		public virtual extern event IgtExcelEngineXEvents_OnEMailEventHandler OnEMail;
+
+		public virtual extern event IgtExcelEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+		public virtual extern event IgtExcelEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+		public virtual extern event IgtExcelEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+		public virtual extern event IgtExcelEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+		public virtual extern event IgtExcelEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+		public virtual extern event IgtExcelEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+		public virtual extern event IgtExcelEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+		public virtual extern event IgtExcelEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+		public virtual extern event IgtExcelEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+		public virtual extern event IgtExcelEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+		public virtual extern event IgtExcelEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
+
+		public virtual extern event IgtExcelEngineXEvents_OnErrorMessageEventHandler OnErrorMessage;
+
+		public virtual extern event IgtExcelEngineXEvents_OnNeedSheetNameEventHandler OnNeedSheetName;
 	}
 
 }

@@ -9,20 +9,16 @@ namespace eDocEngineX
 /// TypeLibType 16 marks the delegate hidden in the type library and ComVisible(false) keeps it out
 /// of COM, so it is only visible to managed subscribers.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnEMailErrorEventHandler(
 [MarshalAs(UnmanagedType.BStr)][In] string ErrMsg);
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnEMailConnectedEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnEMailDisConnectedEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnEMailSuccessEventHandler();
 
@@ -30,7 +26,6 @@ public delegate void IgtHTMLEngineXEvents_OnEMailSuccessEventHandler();
 /// AStatus and AStatusText are passed in only; anything the handler assigns to them is not seen by
 /// the engine.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnEMailStatusEventHandler(
 [In] TxgtIdStatus AStatus,
@@ -41,7 +36,6 @@ public delegate void IgtHTMLEngineXEvents_OnEMailStatusEventHandler(
 /// is ref as well, so the handler may hand back a different settings object, not just edit the one
 /// it receives.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnEMailEventHandler(
 [In, Out, MarshalAs(UnmanagedType.Interface)] ref gtEMailSettingsX EMailInfo,
@@ -52,7 +46,6 @@ public delegate void IgtHTMLEngineXEvents_OnEMailEventHandler(
 /// Matches IgtHTMLEngineXEvents.OnCellDraw parameter for parameter; the order, ref-ness and
 /// MarshalAs attributes must stay in line with the interface or the event bridge will not bind.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnCellDrawEventHandler(
 [In] int Row,
@@ -75,7 +68,6 @@ public delegate void IgtHTMLEngineXEvents_OnCellDrawEventHandler(
 /// <summary>
 /// Msg is a BSTR passed in only.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnErrorEventHandler(
 [MarshalAs(UnmanagedType.BStr)][In] string Msg);
@@ -84,7 +76,6 @@ public delegate void IgtHTMLEngineXEvents_OnErrorEventHandler(
 /// Value is an in-out BSTR: the handler reads the current value for the requested Variables string
 /// and writes back the text the engine should use.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnCalcVariablesEventHandler(
 [MarshalAs(UnmanagedType.BStr)][In] string Variables,
@@ -94,35 +85,27 @@ public delegate void IgtHTMLEngineXEvents_OnCalcVariablesEventHandler(
 /// The Before and After Begin/End Doc and Page handlers carry no arguments; the engine only
 /// notifies the handler and takes nothing back.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnBeforeBeginDocEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnBeforeBeginPageEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnBeforeEndDocEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnBeforeEndPageEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnAfterBeginDocEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnAfterBeginPageEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnAfterEndDocEventHandler();
 
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnAfterEndPageEventHandler();
 
@@ -130,7 +113,6 @@ public delegate void IgtHTMLEngineXEvents_OnAfterEndPageEventHandler();
 /// Must match IgtHTMLEngineXEvents.OnCellDrawEx exactly, including the trailing Align and TextColor
 /// parameters.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnCellDrawExEventHandler(
 [In] int Row,
@@ -156,7 +138,6 @@ public delegate void IgtHTMLEngineXEvents_OnCellDrawExEventHandler(
 /// FileName and CreateNewImage are returned to the engine; width and height are in pixels and only
 /// describe the image being written.
 /// </summary>
-[System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)16)]
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnNeedImageFileNameEventHandler(
 [In] int ImageWidthPixels,

@@ -7,35 +7,27 @@ namespace eDocEngineX
     /// so it exists only for .NET subscribers. Each delegate in this file mirrors the parameter
     /// list of the interface method with the same event name.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnAfterBeginDocEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnAfterBeginPageEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnBeforeBeginDocEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnBeforeBeginPageEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnBeforeEndDocEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnBeforeEndPageEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnAfterEndDocEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnAfterEndPageEventHandler();
     
@@ -44,7 +36,6 @@ namespace eDocEngineX
     /// inside the handler reaches the engine. Changing it to a plain string parameter would
     /// silently drop the result.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnCalcVariablesEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] 
@@ -58,7 +49,6 @@ namespace eDocEngineX
     /// Otherwise the handler's colour, pen, brush, font and frame changes are not copied back to
     /// the engine.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnCellDrawEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] int Row, 
@@ -111,7 +101,6 @@ namespace eDocEngineX
     /// This must match OnCellDrawEx. It is the OnCellDraw list followed by Align and TextColor, in
     /// that order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnCellDrawExEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] int Row, 
@@ -166,11 +155,9 @@ namespace eDocEngineX
                     [System.Runtime.InteropServices.OutAttribute()] 
                     ref int TextColor);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnEMailConnectedEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnEMailDisConnectedEventHandler();
     
@@ -178,7 +165,6 @@ namespace eDocEngineX
     /// This must match OnEMail. Setting Continue or CancelEmail in the handler only has effect
     /// because both are marshalled back as In/Out.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnEMailEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] 
@@ -194,7 +180,6 @@ namespace eDocEngineX
     /// <summary>
     /// This must match OnEMailError. ErrMsg is marshalled as a BSTR.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnEMailErrorEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] 
@@ -203,21 +188,18 @@ namespace eDocEngineX
     /// <summary>
     /// This must match OnEMailStatus. Both parameters are input only.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnEMailStatusEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] TxgtIdStatus AStatus, 
                     [System.Runtime.InteropServices.InAttribute()] 
                     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string AStatusText);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnEMailSuccessEventHandler();
     
     /// <summary>
     /// This must match OnError. Msg is marshalled as a BSTR.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IgtRTFEngineXEvents_OnErrorEventHandler(
                     [System.Runtime.InteropServices.InAttribute()] 

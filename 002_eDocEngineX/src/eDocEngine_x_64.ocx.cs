@@ -108,7 +108,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnAfterBeginDocEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnAfterBeginDocEventHandler();
 
     /// <summary>
@@ -116,7 +115,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnAfterBeginPageEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnAfterBeginPageEventHandler();
 
     /// <summary>
@@ -124,7 +122,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnAfterEndDocEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnAfterEndDocEventHandler();
 
     /// <summary>
@@ -132,7 +129,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnAfterEndPageEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnAfterEndPageEventHandler();
 
     /// <summary>
@@ -140,7 +136,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnBeforeBeginDocEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnBeforeBeginDocEventHandler();
 
     /// <summary>
@@ -148,7 +143,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnBeforeBeginPageEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnBeforeBeginPageEventHandler();
 
     /// <summary>
@@ -156,7 +150,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnBeforeEndDocEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnBeforeEndDocEventHandler();
 
     /// <summary>
@@ -164,7 +157,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnBeforeEndPageEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnBeforeEndPageEventHandler();
 
     /// <summary>
@@ -172,7 +164,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnCalcVariablesEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnCalcVariablesEventHandler([MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [In()] string Variables, [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [In()] [Out()] ref string Value);
 
     /// <summary>
@@ -180,7 +171,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnCellDrawEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnCellDrawEventHandler(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [ComAliasNameAttribute("stdole.IFontDisp")] [In()] [Out()] ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom);
 
     /// <summary>
@@ -188,7 +178,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnCellDrawExEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnCellDrawExEventHandler(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [ComAliasNameAttribute("stdole.IFontDisp")] [In()] [Out()] ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor);
 
     /// <summary>
@@ -196,7 +185,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnEMailConnectedEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnEMailConnectedEventHandler();
 
     /// <summary>
@@ -204,7 +192,6 @@ namespace eDocEngineX {
     ///kteŮ ire zpracrovvaj udvalost IgtClipboardXEvents_OnEMailDisConnectedEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnEMailDisConnectedEventHandler();
 
     /// <summary>
@@ -212,7 +199,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnEMailErrorEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnEMailErrorEventHandler([MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [In()] string ErrMsg);
 
     /// <summary>
@@ -220,7 +206,6 @@ namespace eDocEngineX {
     ///udvalost IgtClipboardXEvents_OnEMailEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnEMailEventHandler([MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] [In()] [Out()] ref gtEMailSettingsX EMailInfo, ref bool Continue, ref bool CancelEmail);
 
     /// <summary>
@@ -228,7 +213,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnEMailStatusEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnEMailStatusEventHandler(TxgtIdStatus AStatus, [MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [In()] string AStatusText);
 
     /// <summary>
@@ -236,7 +220,6 @@ namespace eDocEngineX {
     ///zpracrovvaj udvalost IgtClipboardXEvents_OnEMailSuccessEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnEMailSuccessEventHandler();
 
     /// <summary>
@@ -244,7 +227,6 @@ namespace eDocEngineX {
     ///udvalost IgtClipboardXEvents_OnErrorEventHandler
     ///</summary>
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void IgtClipboardXEvents_OnErrorEventHandler([MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] [In()] string Msg);
 
     /// <summary>

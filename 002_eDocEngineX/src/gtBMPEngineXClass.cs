@@ -217,5 +217,43 @@ namespace eDocEngineX
         public virtual extern void ClearWatermark();
         [DispId(0x146), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ClearStamp();
+
+        public virtual extern event IgtBMPEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtBMPEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtBMPEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtBMPEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtBMPEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtBMPEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtBMPEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtBMPEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtBMPEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtBMPEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtBMPEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtBMPEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtBMPEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtBMPEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtBMPEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtBMPEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtBMPEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtBMPEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+        public virtual extern event IgtBMPEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

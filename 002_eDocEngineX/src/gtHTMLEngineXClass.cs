@@ -556,5 +556,43 @@ namespace eDocEngineX
     [DispId(344)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void ClearStamp();
+
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailEventHandler OnEMail;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnErrorEventHandler OnError;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
+
+    public virtual extern event IgtHTMLEngineXEvents_OnNeedImageFileNameEventHandler OnNeedImageFileName;
   }
 }

@@ -397,5 +397,43 @@ namespace eDocEngineX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(328)]
 		public virtual extern void ClearStamp();
+
+		public virtual extern event IgtJPEGEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnEMailEventHandler OnEMail;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnErrorEventHandler OnError;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+		public virtual extern event IgtJPEGEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
 	}
 }

@@ -227,5 +227,41 @@ namespace eDocEngineX {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0xf9)]
         public virtual extern double NewRow();
+
+        public virtual extern event IgtLotusEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtLotusEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtLotusEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtLotusEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtLotusEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtLotusEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtLotusEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtLotusEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtLotusEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtLotusEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtLotusEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtLotusEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtLotusEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtLotusEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtLotusEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtLotusEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtLotusEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtLotusEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

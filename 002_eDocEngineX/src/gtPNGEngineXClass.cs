@@ -277,5 +277,43 @@ namespace eDocEngineX
         [DispId(298)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void ClearStamp();
+
+        public virtual extern event IgtPNGEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtPNGEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtPNGEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtPNGEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtPNGEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtPNGEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtPNGEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtPNGEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtPNGEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtPNGEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtPNGEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtPNGEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtPNGEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtPNGEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtPNGEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtPNGEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtPNGEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtPNGEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+        public virtual extern event IgtPNGEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

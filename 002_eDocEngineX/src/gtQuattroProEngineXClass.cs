@@ -291,5 +291,41 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(296)]
         public virtual extern void ClearStamp();
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtQuattroProEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

@@ -394,5 +394,41 @@ namespace eDocEngineX
 		[DispId(340)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void ClearStamp();
+
+		public virtual extern event IgtRTFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+		public virtual extern event IgtRTFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+		public virtual extern event IgtRTFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+		public virtual extern event IgtRTFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+		public virtual extern event IgtRTFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+		public virtual extern event IgtRTFEngineXEvents_OnEMailEventHandler OnEMail;
+
+		public virtual extern event IgtRTFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+		public virtual extern event IgtRTFEngineXEvents_OnErrorEventHandler OnError;
+
+		public virtual extern event IgtRTFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+		public virtual extern event IgtRTFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+		public virtual extern event IgtRTFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+		public virtual extern event IgtRTFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+		public virtual extern event IgtRTFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+		public virtual extern event IgtRTFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+		public virtual extern event IgtRTFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+		public virtual extern event IgtRTFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+		public virtual extern event IgtRTFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+		public virtual extern event IgtRTFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
 	}
 }

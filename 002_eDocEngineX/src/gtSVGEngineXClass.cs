@@ -402,5 +402,41 @@ namespace eDocEngineX
         [DispId(324)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ClearStamp();
+
+        public virtual extern event IgtSVGEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtSVGEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtSVGEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtSVGEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtSVGEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtSVGEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtSVGEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtSVGEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtSVGEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtSVGEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtSVGEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtSVGEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtSVGEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtSVGEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtSVGEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtSVGEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtSVGEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtSVGEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

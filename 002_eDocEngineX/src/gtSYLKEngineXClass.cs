@@ -271,5 +271,41 @@ namespace eDocEngineX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(293)]
         public virtual extern void ClearStamp();
+
+        public virtual extern event IgtSYLKEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtSYLKEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

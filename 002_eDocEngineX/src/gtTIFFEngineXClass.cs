@@ -289,5 +289,43 @@ namespace eDocEngineX {
         [DispId(0x14c)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ClearStamp();
+
+        public virtual extern event IgtTIFFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+        public virtual extern event IgtTIFFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

@@ -188,5 +188,41 @@ namespace eDocEngineX
 
 		[DispId(294)]
 		public extern virtual void ClearEngineStates();
+
+		public virtual extern event IgtTextEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+		public virtual extern event IgtTextEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+		public virtual extern event IgtTextEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+		public virtual extern event IgtTextEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+		public virtual extern event IgtTextEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+		public virtual extern event IgtTextEngineXEvents_OnEMailEventHandler OnEMail;
+
+		public virtual extern event IgtTextEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+		public virtual extern event IgtTextEngineXEvents_OnErrorEventHandler OnError;
+
+		public virtual extern event IgtTextEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+		public virtual extern event IgtTextEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+		public virtual extern event IgtTextEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+		public virtual extern event IgtTextEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+		public virtual extern event IgtTextEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+		public virtual extern event IgtTextEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+		public virtual extern event IgtTextEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+		public virtual extern event IgtTextEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+		public virtual extern event IgtTextEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+		public virtual extern event IgtTextEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
 	}
 }

@@ -187,5 +187,43 @@ namespace eDocEngineX
         public virtual extern double TextHeight([In, MarshalAs(UnmanagedType.BStr)] string Text);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xf2)]
         public virtual extern void Paint();
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtXHTMLEngineXEvents_OnNeedImageFileNameEventHandler OnNeedImageFileName;
     }
 }

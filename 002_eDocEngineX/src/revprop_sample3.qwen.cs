@@ -677,5 +677,41 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(400)]
         public virtual extern void ClearStamp();
+
+        public virtual extern event IgtPDFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        public virtual extern event IgtPDFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        public virtual extern event IgtPDFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        public virtual extern event IgtPDFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        public virtual extern event IgtPDFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        public virtual extern event IgtPDFEngineXEvents_OnEMailEventHandler OnEMail;
+
+        public virtual extern event IgtPDFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        public virtual extern event IgtPDFEngineXEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event IgtPDFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        public virtual extern event IgtPDFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        public virtual extern event IgtPDFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        public virtual extern event IgtPDFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        public virtual extern event IgtPDFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        public virtual extern event IgtPDFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        public virtual extern event IgtPDFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        public virtual extern event IgtPDFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        public virtual extern event IgtPDFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        public virtual extern event IgtPDFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }
