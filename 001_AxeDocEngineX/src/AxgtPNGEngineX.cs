@@ -173,7 +173,7 @@ namespace AxeDocEngineX
          DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
          ComAliasName("stdole.IFontDisp"),
          DispId(-512)]
-        public override Font Font
+        public override System.Drawing.Font Font
         {
             get
             {

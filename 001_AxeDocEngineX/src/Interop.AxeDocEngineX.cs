@@ -130,8 +130,8 @@ namespace AxeDocEngineX
 		[ComAliasName("stdole.IFontDisp")]
 		[Browsable(true)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[DispID(unchecked((int)0xfffffe00))]
-		public override Font Font
+		[DispId(unchecked((int)0xfffffe00))]
+		public override System.Drawing.Font Font
 		{
 			// Unlike the other properties, this getter never throws. It falls back to the base
 			// Font while the native control is absent or its properties are not yet valid, so the

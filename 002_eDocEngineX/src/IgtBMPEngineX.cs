@@ -11,6 +11,18 @@ namespace eDocEngineX;
 [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IgtBMPEngineX
 {
+	[DispId(-514)]
+	bool Enabled { get; set; }
+
+	[DispId(-512)]
+	stdole.IFontDisp Font { get; set; }
+
+	[DispId(201)]
+	TxgtPixelFormat PixelFormat { get; set; }
+
+	[DispId(202)]
+	bool Monochrome { get; set; }
+
 	/// <summary>
 	/// Call this method once, at the start of any of your document generation code.
 	/// </summary>
@@ -213,6 +225,25 @@ public interface IgtBMPEngineX
 	[DispId(230)]
 	void SetWorkingPage([In] int PageNo);
 
+	[DispId(231)]
+	string FileName { get; set; }
+
+	[DispId(232)]
+	[ComAliasName("stdole.OLE_COLOR")]
+	uint BackgroundColor { get; set; }
+
+	[DispId(233)]
+	stdole.IPictureDisp BackgroundImage { get; set; }
+
+	[DispId(234)]
+	TxgtBackgroundDisplayType BackgroundImageDisplayType { get; set; }
+
+	[DispId(235)]
+	double ScaleX { get; set; }
+
+	[DispId(236)]
+	double ScaleY { get; set; }
+
 	/// <summary>
 	/// Calculates the width of text using the current engine settings.
 	/// </summary> 
@@ -227,12 +258,48 @@ public interface IgtBMPEngineX
 	[DispId(238)]
 	double TextHeight([In, MarshalAs(UnmanagedType.BStr)] string Text);
 
+	[DispId(239)]
+	int CurrentPage { get; }
+
+	[DispId(240)]
+	int PageCount { get; }
+
+	[DispId(241)]
+	TxgtEngineStatus EngineStatus { get; }
+
+	[DispId(242)]
+	TxgtReferencePoint ReferencePoint { get; set; }
+
 	/// <summary>
 	/// Paints the engine surface.
 	/// </summary>
 	[DispId(243)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void Paint();
+
+	[DispId(244)]
+	string FileExtension { get; set; }
+
+	[DispId(245)]
+	string FileDescription { get; set; }
+
+	[DispId(247)]
+	TxgtUnitType MeasurementUnit { get; set; }
+
+	[DispId(248)]
+	bool PrefCalculateVariables { get; set; }
+
+	[DispId(249)]
+	bool AbortCreation { get; set; }
+
+	[DispId(250)]
+	bool DoubleBuffered { get; set; }
+
+	[DispId(251)]
+	bool AlignDisabled { get; }
+
+	[DispId(252)]
+	int VisibleDockClientCount { get; }
 
 	/// <summary>
 	/// Returns the current combination of BiDi mode flags used for drawing text.
@@ -279,6 +346,9 @@ public interface IgtBMPEngineX
 	[DispId(257)]
 	bool UseRightToLeftScrollBar();
 
+	[DispId(258)]
+	bool Visible { get; set; }
+
 	/// <summary>
 	/// The flag is passed as a VARIANT_BOOL. DispId 258 is skipped between this member and the
 	/// previous one, so numbering by position here would not match the engine's dispatch table.
@@ -312,6 +382,22 @@ public interface IgtBMPEngineX
 	[DispId(262)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void TextBox([In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In, MarshalAs(UnmanagedType.BStr)] string Text, [In] TxgtHAlignment HAlignment, [In] TxgtVAlignment VAlignment);
+
+	[DispId(263)]
+	[ComAliasName("stdole.OLE_COLOR")]
+	uint TextColor { get; set; }
+
+	[DispId(266)]
+	gtEMailSettingsX EMailSettings { get; }
+
+	[DispId(267)]
+	bool RenderText { get; set; }
+
+	[DispId(268)]
+	bool RenderImage { get; set; }
+
+	[DispId(269)]
+	bool RenderShape { get; set; }
 
 	/// <summary>Specifies the pages to render.</summary>
 	[DispId(270)]
@@ -445,10 +531,96 @@ public interface IgtBMPEngineX
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void DrawRichTextR([In, MarshalAs(UnmanagedType.Struct)] object Stream, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom, [In] int StartPos, [In] int EndPos, [In, ComAliasName("stdole.OLE_COLOR")] uint Col);
 
+	[DispId(289)]
+	gtTextFormattingX TextFormatting { get; }
+
+	[DispId(290)]
+	gtTableSettingsX TableSettings { get; }
+
+	[DispId(291)]
+	gtImageSettingsX ImageSettings { get; }
+
+	[DispId(292)]
+	gtFrameX Frame { get; }
+
+	[DispId(293)]
+	gtBorderX PageBorder { get; }
+
+	[DispId(294)]
+	[ComAliasName("stdole.OLE_COLOR")]
+	uint PenColor { get; set; }
+
 	/// <summary>Activates the supplied LicenseKey.</summary>
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(295)]
 	bool ActivateLicense([In, MarshalAs(UnmanagedType.BStr)] string LicenseKey);
+
+	[DispId(296)]
+	TxgtPenStyle PenStyle { get; set; }
+
+	[DispId(297)]
+	int PenWidth { get; set; }
+
+	[DispId(298)]
+	[ComAliasName("stdole.OLE_COLOR")]
+	uint BrushColor { get; set; }
+
+	[DispId(299)]
+	TxgtBrushStyle BrushStyle { get; set; }
+
+	[DispId(300)]
+	TxgtPaperSize PagePaperSize { get; set; }
+
+	[DispId(301)]
+	double PageWidth { get; set; }
+
+	[DispId(302)]
+	double PageHeight { get; set; }
+
+	[DispId(303)]
+	TxgtPrinterOrientation PageOrientation { get; set; }
+
+	[DispId(304)]
+	double PageLeftMargin { get; set; }
+
+	[DispId(305)]
+	double PageRightMargin { get; set; }
+
+	[DispId(306)]
+	double PageTopMargin { get; set; }
+
+	[DispId(307)]
+	double PageBottomMargin { get; set; }
+
+	[DispId(308)]
+	double PageHeaderHeight { get; set; }
+
+	[DispId(309)]
+	double PageFooterHeight { get; set; }
+
+	[DispId(310)]
+	bool PrefOpenAfterCreate { get; set; }
+
+	[DispId(311)]
+	bool PrefEmailAfterCreate { get; set; }
+
+	[DispId(312)]
+	bool PrefOutputToMemory { get; set; }
+
+	[DispId(313)]
+	bool PrefProcessAfterEachPage { get; set; }
+
+	[DispId(314)]
+	bool PrefShowSetupDialog { get; set; }
+
+	[DispId(315)]
+	int Canvas { get; }
+
+	[DispId(316)]
+	bool BackgroundImageEnabled { get; set; }
+
+	[DispId(317)]
+	string LocalizationFile { get; set; }
 
 	/// <summary>Renders an enhanced metafile into the specified rectangle.</summary>
 	[DispId(318)]
@@ -461,6 +633,9 @@ public interface IgtBMPEngineX
 	[DispId(319)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void ExportRichText([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In] int StartPos, [In] int EndPos, [In, ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor);
+
+	[DispId(320)]
+	bool PrefUseImagesAsResources { get; set; }
 
 	/// <summary>Renders an image from the file on the position (X, Y).</summary>
 	[MethodImpl(MethodImplOptions.InternalCall), DispId(321)]

@@ -15,6 +15,12 @@ namespace eDocEngineX
     [ComImport]
     public interface IgtClipboardX
     {
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
+
         /// <summary>
         /// ComImport methods have no managed body, and InternalCall lets the runtime route each
         /// call to the COM object. For a dual interface the vtable slot comes from declaration
@@ -187,6 +193,9 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetWorkingPage([In] int PageNo);
 
+        [DispId(229)]
+        TxgtOutputFormat OutputFormat { get; set; }
+
         /// <summary>
         /// DispIds here jump from 228 to 230 and are not in ascending order further down (239 comes
         /// after 296). The declared order must match the engine's vtable, so do not sort members by
@@ -202,9 +211,45 @@ namespace eDocEngineX
         double TextHeight(
             [MarshalAs(UnmanagedType.BStr), In] string Text);
 
+        [DispId(232)]
+        int CurrentPage { get; }
+
+        [DispId(233)]
+        int PageCount { get; }
+
+        [DispId(234)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [DispId(235)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
         [DispId(236)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Paint();
+
+        [DispId(237)]
+        string FileExtension { get; set; }
+
+        [DispId(238)]
+        string FileDescription { get; set; }
+
+        [DispId(240)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
+        [DispId(241)]
+        bool PrefCalculateVariables { get; set; }
+
+        [DispId(242)]
+        bool AbortCreation { get; set; }
+
+        [DispId(243)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(244)]
+        bool AlignDisabled { get; }
+
+        [DispId(245)]
+        int VisibleDockClientCount { get; }
 
         [DispId(246)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -225,6 +270,9 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(250)]
         bool UseRightToLeftScrollBar();
+
+        [DispId(251)]
+        bool Visible { get; set; }
 
         [DispId(252)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -393,6 +441,62 @@ namespace eDocEngineX
         [DispId(273)]
         void PlayMetafileMemXY([In] double X, [In] double Y, [In] int MetafileBuf, [In] int BufSize);
 
+        [DispId(274)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [DispId(275)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [DispId(276)]
+        bool PrefOutputToMemory { get; set; }
+
+        [DispId(277)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [DispId(278)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [DispId(279)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint PenColor { get; set; }
+
+        [DispId(281)]
+        TxgtPenStyle PenStyle { get; set; }
+
+        [DispId(282)]
+        int PenWidth { get; set; }
+
+        [DispId(284)]
+        TxgtBrushStyle BrushStyle { get; set; }
+
+        [DispId(285)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BrushColor { get; set; }
+
+        [DispId(287)]
+        gtTableSettingsX TableSettings { get; }
+
+        [DispId(288)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [DispId(289)]
+        int Canvas { get; }
+
+        [DispId(290)]
+        gtEMailSettingsX EMailSettings { get; }
+
+        [DispId(291)]
+        bool RenderText { get; set; }
+
+        [DispId(292)]
+        bool RenderImage { get; set; }
+
+        [DispId(293)]
+        bool RenderShape { get; set; }
+
+        [DispId(294)]
+        string LocalizationFile { get; set; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(296)]
         void SetPagesToRender(
@@ -445,6 +549,10 @@ namespace eDocEngineX
             [In] double Bottom,
             [In] int Handle);
 
+        [DispId(297)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
         /// <summary>
         /// BackgroundColor uses the same OLE_COLOR layout as DrawRichTextR, so white is 0x00FFFFFF.
         /// </summary>
@@ -459,6 +567,9 @@ namespace eDocEngineX
             [In] int StartPos,
             [In] int EndPos,
             [ComAliasName("stdole.OLE_COLOR"), In] uint BackgroundColor);
+
+        [DispId(299)]
+        bool PrefUseImagesAsResources { get; set; }
 
         [DispId(300)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -491,5 +602,8 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(305)]
         void ClearStamp();
-    }
+
+        [DispId(386)]
+        gtImageSettingsX ImageSettings { get; }
+}
 }

@@ -16,7 +16,12 @@ namespace eDocEngineX
     [Guid("4C739346-C970-4A45-A46A-D66DE1C342D5")]
     [TypeLibType(4160)]
     public interface IgtEMFEngineX {
-        
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
+
         /// <summary>
         /// DispIds are what late-bound callers such as IDispatch.Invoke and scripting hosts
         /// resolve. They are not consecutive (229-234 and others are skipped), so new members must
@@ -145,6 +150,25 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetWorkingPage([In()] int PageNo);
         
+        [DispId(229)]
+        string FileName { get; set; }
+
+        [DispId(230)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackgroundColor { get; set; }
+
+        [DispId(231)]
+        stdole.IPictureDisp BackgroundImage { get; set; }
+
+        [DispId(232)]
+        TxgtBackgroundDisplayType BackgroundImageDisplayType { get; set; }
+
+        [DispId(233)]
+        double ScaleX { get; set; }
+
+        [DispId(234)]
+        double ScaleY { get; set; }
+
         /// <summary>
         /// TextWidth and TextHeight measure a BSTR and report the result as a double.
         /// </summary>
@@ -156,10 +180,46 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         double TextHeight([In()] [MarshalAs(UnmanagedType.BStr)] string Text);
         
+        [DispId(237)]
+        int CurrentPage { get; }
+
+        [DispId(238)]
+        int PageCount { get; }
+
+        [DispId(239)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [DispId(240)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
         [DispId(241)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Paint();
         
+        [DispId(242)]
+        string FileExtension { get; set; }
+
+        [DispId(243)]
+        string FileDescription { get; set; }
+
+        [DispId(245)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
+        [DispId(246)]
+        bool PrefCalculateVariables { get; set; }
+
+        [DispId(247)]
+        bool AbortCreation { get; set; }
+
+        [DispId(248)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(249)]
+        bool AlignDisabled { get; }
+
+        [DispId(250)]
+        int VisibleDockClientCount { get; }
+
         [DispId(251)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -180,6 +240,9 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool UseRightToLeftScrollBar();
         
+        [DispId(256)]
+        bool Visible { get; set; }
+
         /// <summary>
         /// The bool is marshaled under the interface's default rules, which for a dual interface is
         /// VARIANT_BOOL.
@@ -218,6 +281,18 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void TextBox([In()] double Left, [In()] double Top, [In()] double Right, [In()] double Bottom, [In()] [MarshalAs(UnmanagedType.BStr)] string Text, [In()] TxgtHAlignment HAlignment, [In()] TxgtVAlignment VAlignment);
         
+        [DispId(261)]
+        int Canvas { get; }
+
+        [DispId(262)]
+        bool RenderText { get; set; }
+
+        [DispId(263)]
+        bool RenderImage { get; set; }
+
+        [DispId(264)]
+        bool RenderShape { get; set; }
+
         /// <summary>
         /// Pages is sent as a BSTR. A null managed string marshals as a null BSTR, which is
         /// different from an empty string.
@@ -331,6 +406,90 @@ namespace eDocEngineX
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetMemoryBuffer();
         
+        [DispId(284)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [DispId(285)]
+        gtTableSettingsX TableSettings { get; }
+
+        [DispId(286)]
+        gtImageSettingsX ImageSettings { get; }
+
+        [DispId(287)]
+        gtFrameX Frame { get; }
+
+        [DispId(288)]
+        gtEMailSettingsX EMailSettings { get; }
+
+        [DispId(289)]
+        gtBorderX PageBorder { get; }
+
+        [DispId(290)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint PenColor { get; set; }
+
+        [DispId(292)]
+        TxgtPenStyle PenStyle { get; set; }
+
+        [DispId(293)]
+        int PenWidth { get; set; }
+
+        [DispId(294)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BrushColor { get; set; }
+
+        [DispId(295)]
+        TxgtBrushStyle BrushStyle { get; set; }
+
+        [DispId(296)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [DispId(297)]
+        double PageWidth { get; set; }
+
+        [DispId(298)]
+        double PageHeight { get; set; }
+
+        [DispId(299)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [DispId(300)]
+        double PageLeftMargin { get; set; }
+
+        [DispId(301)]
+        double PageRightMargin { get; set; }
+
+        [DispId(302)]
+        double PageTopMargin { get; set; }
+
+        [DispId(303)]
+        double PageBottomMargin { get; set; }
+
+        [DispId(304)]
+        double PageHeaderHeight { get; set; }
+
+        [DispId(305)]
+        double PageFooterHeight { get; set; }
+
+        [DispId(306)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [DispId(307)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [DispId(308)]
+        bool PrefOutputToMemory { get; set; }
+
+        [DispId(309)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [DispId(310)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [DispId(311)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
         /// <summary>
         /// Stream is marshaled as a VARIANT (UnmanagedType.Struct on object). The managed value
         /// must therefore be something the runtime can convert to a VARIANT, or the call throws
@@ -356,6 +515,12 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool ActivateLicense([In()] [MarshalAs(UnmanagedType.BStr)] string LicenseKey);
         
+        [DispId(314)]
+        bool BackgroundImageEnabled { get; set; }
+
+        [DispId(315)]
+        string LocalizationFile { get; set; }
+
         [DispId(316)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void PlayMetafileRect([In()] double Left, [In()] double Top, [In()] double Right, [In()] double Bottom, [In()] int Handle);
@@ -368,6 +533,9 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void ExportRichText([In()] [MarshalAs(UnmanagedType.BStr)] string FileName, [In()] double Left, [In()] double Top, [In()] double Right, [In()] double Bottom, [In()] int StartPos, [In()] int EndPos, [In()] [ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor);
         
+        [DispId(318)]
+        bool PrefUseImagesAsResources { get; set; }
+
         [DispId(319)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DrawImageFileXY([In()] double X, [In()] double Y, [In()] [MarshalAs(UnmanagedType.BStr)] string FileName);

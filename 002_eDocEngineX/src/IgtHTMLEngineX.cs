@@ -13,6 +13,12 @@ namespace eDocEngineX
 	[ComImport, TypeLibType((short)0x1040), Guid("224B194F-FA98-499D-931E-2D25CAB038D6")]
 	public interface IgtHTMLEngineX
 	{
+		[DispId(-514)]
+		bool Enabled { get; set; }
+
+		[DispId(-512)]
+		stdole.IFontDisp Font { get; set; }
+
 		/// <summary>
 		/// The value returned is the new node, which can be passed as ParentNode for child entries.
 		/// Top is a position on the given page.
@@ -21,6 +27,29 @@ namespace eDocEngineX
 		int AddTOCItem([In, MarshalAs(UnmanagedType.BStr)] string Caption, [In] int ParentNode, [In] int PageNumber, [In] double Top);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xca)]
 		void NewPage();
+
+		[DispId(203)]
+		bool OutputStylesToCSSFile { get; set; }
+
+		[DispId(204)]
+		bool OutputScriptsToJSFile { get; set; }
+
+		[DispId(205)]
+		string CSSFileName { get; set; }
+
+		[DispId(206)]
+		string JSFileName { get; set; }
+
+		[DispId(207)]
+		stdole.IPictureDisp BackgroundImage { get; set; }
+
+		[DispId(208)]
+		TxgtBackgroundDisplayType BackgroundImageDisplayType { get; set; }
+
+		[DispId(209)]
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint BackgroundColor { get; set; }
+
 		[DispId(210), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void BeginDoc();
 		[DispId(0xd3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -78,12 +107,54 @@ namespace eDocEngineX
 		void ClearEngineStates();
 		[DispId(0xea), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void SetWorkingPage([In] int PageNo);
+
+		[DispId(235)]
+		string FileName { get; set; }
+
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xec)]
 		double TextWidth([In, MarshalAs(UnmanagedType.BStr)] string Text);
 		[DispId(0xed), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		double TextHeight([In, MarshalAs(UnmanagedType.BStr)] string Text);
+
+		[DispId(238)]
+		int CurrentPage { get; }
+
+		[DispId(239)]
+		int PageCount { get; }
+
+		[DispId(240)]
+		TxgtEngineStatus EngineStatus { get; }
+
+		[DispId(241)]
+		TxgtReferencePoint ReferencePoint { get; set; }
+
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xf2)]
 		void Paint();
+
+		[DispId(243)]
+		string FileExtension { get; set; }
+
+		[DispId(244)]
+		string FileDescription { get; set; }
+
+		[DispId(246)]
+		TxgtUnitType MeasurementUnit { get; set; }
+
+		[DispId(247)]
+		bool PrefCalculateVariables { get; set; }
+
+		[DispId(248)]
+		bool AbortCreation { get; set; }
+
+		[DispId(249)]
+		bool DoubleBuffered { get; set; }
+
+		[DispId(250)]
+		bool AlignDisabled { get; }
+
+		[DispId(251)]
+		int VisibleDockClientCount { get; }
+
 		[DispId(0xfc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		int DrawTextBiDiModeFlagsReadingOnly();
 		[DispId(0xfd), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -94,6 +165,10 @@ namespace eDocEngineX
 		bool UseRightToLeftReading();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x100)]
 		bool UseRightToLeftScrollBar();
+
+		[DispId(257)]
+		bool Visible { get; set; }
+
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x102)]
 		void SetSubComponent([In] bool IsSubComponent);
 		/// <summary>
@@ -102,6 +177,13 @@ namespace eDocEngineX
 		/// </summary>
 		[DispId(-552), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void AboutBox();
+
+		[DispId(259)]
+		int Canvas { get; }
+
+		[DispId(260)]
+		gtEMailSettingsX EMailSettings { get; }
+
 		/// <summary>
 		/// UnmanagedType.Struct on an object means a VARIANT, so the caller gets back whatever the
 		/// component packs into it and must inspect the runtime type.
@@ -111,6 +193,16 @@ namespace eDocEngineX
 		object GetMemoryBuffer();
 		[DispId(0x106), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		double TextOut([In, MarshalAs(UnmanagedType.BStr)] string Text);
+
+		[DispId(263)]
+		bool RenderText { get; set; }
+
+		[DispId(264)]
+		bool RenderImage { get; set; }
+
+		[DispId(265)]
+		bool RenderShape { get; set; }
+
 		[DispId(0x10a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void TextOutC([In] int ColumnNo, [In, MarshalAs(UnmanagedType.BStr)] string Text);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10b)]
@@ -173,6 +265,124 @@ namespace eDocEngineX
 		/// </summary>
 		[DispId(0xf5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void SetPagesToRender([In, MarshalAs(UnmanagedType.BStr)] string Pages);
+
+		[DispId(286)]
+		gtTextFormattingX TextFormatting { get; }
+
+		[DispId(287)]
+		gtTableSettingsX TableSettings { get; }
+
+		[DispId(288)]
+		gtFrameX Frame { get; }
+
+		[DispId(289)]
+		gtImageSettingsX ImageSettings { get; }
+
+		[DispId(290)]
+		gtBorderX PageBorder { get; }
+
+		[DispId(291)]
+		gtHTMLNavigatorX Navigator { get; }
+
+		[DispId(292)]
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint PenColor { get; set; }
+
+		[DispId(294)]
+		TxgtPenStyle PenStyle { get; set; }
+
+		[DispId(295)]
+		int PenWidth { get; set; }
+
+		[DispId(296)]
+		bool PrefSingleFile { get; set; }
+
+		[DispId(297)]
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint BrushColor { get; set; }
+
+		[DispId(298)]
+		TxgtBrushStyle BrushStyle { get; set; }
+
+		[DispId(299)]
+		string DocInfoAuthor { get; set; }
+
+		[DispId(300)]
+		string DocInfoSubject { get; set; }
+
+		[DispId(301)]
+		string DocInfoCreator { get; set; }
+
+		[DispId(302)]
+		string DocInfoTitle { get; set; }
+
+		[DispId(303)]
+		string DocInfoKeywords { get; set; }
+
+		[DispId(304)]
+		bool PrefOpenAfterCreate { get; set; }
+
+		[DispId(305)]
+		bool PrefEmailAfterCreate { get; set; }
+
+		[DispId(306)]
+		bool PrefOutputToMemory { get; set; }
+
+		[DispId(307)]
+		bool PrefProcessAfterEachPage { get; set; }
+
+		[DispId(308)]
+		bool PrefShowSetupDialog { get; set; }
+
+		[DispId(309)]
+		bool PrefActiveHyperLinks { get; set; }
+
+		[DispId(310)]
+		TxgtPaperSize PagePaperSize { get; set; }
+
+		[DispId(311)]
+		double PageWidth { get; set; }
+
+		[DispId(312)]
+		double PageHeight { get; set; }
+
+		[DispId(313)]
+		TxgtPrinterOrientation PageOrientation { get; set; }
+
+		[DispId(314)]
+		double PageLeftMargin { get; set; }
+
+		[DispId(315)]
+		double PageRightMargin { get; set; }
+
+		[DispId(316)]
+		double PageTopMargin { get; set; }
+
+		[DispId(317)]
+		double PageBottomMargin { get; set; }
+
+		[DispId(318)]
+		double PageHeaderHeight { get; set; }
+
+		[DispId(319)]
+		double PageFooterHeight { get; set; }
+
+		[DispId(320)]
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint TextColor { get; set; }
+
+		[DispId(321)]
+		bool PrefAutoScroll { get; set; }
+
+		[DispId(322)]
+		bool PrefOptimizeForIE { get; set; }
+
+		[DispId(323)]
+		bool PrefPageEndLines { get; set; }
+
+		[DispId(324)]
+		gtTOCPageSettingsX TOCPageSettings { get; }
+
 		/// <summary>
 		/// This variant links the entry to a URL instead of a page number and position.
 		/// </summary>
@@ -204,8 +414,25 @@ namespace eDocEngineX
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x125)]
 		bool ActivateLicense([In, MarshalAs(UnmanagedType.BStr)] string LicenseKey);
+
+		[DispId(330)]
+		bool BackgroundImageEnabled { get; set; }
+
+		[DispId(331)]
+		string LocalizationFile { get; set; }
+
+		[DispId(333)]
+		gtHTMLCustomMetaInfoX CustomMetaInfo { get; }
+
 		[DispId(0x14e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void HTMLTextOut([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.BStr)] string HTMLString);
+
+		[DispId(335)]
+		object HTMLFileNames { get; }
+
+		[DispId(336)]
+		object RelatedFileNames { get; }
+
 		/// <summary>
 		/// The BackgroundColor parameter uses the same 0x00BBGGRR OLE_COLOR layout as Col in
 		/// DrawRichTextR.
@@ -222,6 +449,10 @@ namespace eDocEngineX
 		[In, ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x14c)]
 		void PlayMetafileRect([In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In] int Handle);
+
+		[DispId(338)]
+		bool PrefUseImagesAsResources { get; set; }
+
 		[DispId(0x153), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void DrawImageFileXY([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.BStr)] string FileName);
 		[DispId(0x154), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -234,5 +465,8 @@ namespace eDocEngineX
 		void ClearWatermark();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x158)]
 		void ClearStamp();
-	}
+
+		[DispId(345)]
+		bool TransparentBackground { get; set; }
+}
 }

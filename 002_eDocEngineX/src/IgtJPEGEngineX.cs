@@ -14,6 +14,24 @@ namespace eDocEngineX
     [TypeLibType(0x1040)]
     public interface IgtJPEGEngineX
     {
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
+
+        [DispId(201)]
+        bool ProgressiveEncoding { get; set; }
+
+        [DispId(202)]
+        short Quality { get; set; }
+
+        [DispId(203)]
+        bool Monochrome { get; set; }
+
+        [DispId(204)]
+        TxgtPixelFormat PixelFormat { get; set; }
+
         /// <summary>
         /// DispIds are part of the COM contract and are not in sequence. Late-bound callers invoke
         /// by these numbers, so each one must match the registered type library and must not be
@@ -103,15 +121,77 @@ namespace eDocEngineX
         [DispId(232)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetWorkingPage([In] int PageNo);
+
+        [DispId(233)]
+        string FileName { get; set; }
+
+        [DispId(234)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackgroundColor { get; set; }
+
+        [DispId(235)]
+        stdole.IPictureDisp BackgroundImage { get; set; }
+
+        [DispId(236)]
+        TxgtBackgroundDisplayType BackgroundImageDisplayType { get; set; }
+
+        [DispId(237)]
+        double ScaleX { get; set; }
+
+        [DispId(238)]
+        double ScaleY { get; set; }
+
         [DispId(239)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         double TextWidth([MarshalAs(UnmanagedType.BStr), In] string Text);
         [DispId(240)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         double TextHeight([MarshalAs(UnmanagedType.BStr), In] string Text);
+
+        [DispId(241)]
+        int CurrentPage { get; }
+
+        [DispId(242)]
+        int PageCount { get; }
+
+        [DispId(243)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [DispId(244)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
         [DispId(245)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Paint();
+
+        [DispId(246)]
+        string FileExtension { get; set; }
+
+        [DispId(247)]
+        string FileDescription { get; set; }
+
+        [DispId(248)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
+        [DispId(249)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
+        [DispId(250)]
+        bool PrefCalculateVariables { get; set; }
+
+        [DispId(251)]
+        bool AbortCreation { get; set; }
+
+        [DispId(252)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(253)]
+        bool AlignDisabled { get; }
+
+        [DispId(254)]
+        int VisibleDockClientCount { get; }
+
         [DispId(255)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -127,6 +207,10 @@ namespace eDocEngineX
         [DispId(259)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool UseRightToLeftScrollBar();
+
+        [DispId(260)]
+        bool Visible { get; set; }
+
         [DispId(261)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetSubComponent([In] bool IsSubComponent);
@@ -137,6 +221,19 @@ namespace eDocEngineX
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void AboutBox();
+
+        [DispId(262)]
+        gtEMailSettingsX EMailSettings { get; }
+
+        [DispId(263)]
+        bool RenderText { get; set; }
+
+        [DispId(264)]
+        bool RenderImage { get; set; }
+
+        [DispId(265)]
+        bool RenderShape { get; set; }
+
         [DispId(266)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetPagesToRender([MarshalAs(UnmanagedType.BStr), In] string Pages);
@@ -216,6 +313,87 @@ namespace eDocEngineX
         [DispId(287)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void PlayMetafileMemXY([In] double X, [In] double Y, [In] int MetafileBuf, [In] int BufSize);
+
+        [DispId(288)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [DispId(289)]
+        gtTableSettingsX TableSettings { get; }
+
+        [DispId(290)]
+        gtImageSettingsX ImageSettings { get; }
+
+        [DispId(291)]
+        gtFrameX Frame { get; }
+
+        [DispId(292)]
+        gtBorderX PageBorder { get; }
+
+        [DispId(293)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint PenColor { get; set; }
+
+        [DispId(295)]
+        TxgtPenStyle PenStyle { get; set; }
+
+        [DispId(296)]
+        int PenWidth { get; set; }
+
+        [DispId(297)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BrushColor { get; set; }
+
+        [DispId(298)]
+        TxgtBrushStyle BrushStyle { get; set; }
+
+        [DispId(299)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [DispId(300)]
+        double PageWidth { get; set; }
+
+        [DispId(301)]
+        double PageHeight { get; set; }
+
+        [DispId(302)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [DispId(303)]
+        double PageLeftMargin { get; set; }
+
+        [DispId(304)]
+        double PageRightMargin { get; set; }
+
+        [DispId(305)]
+        double PageTopMargin { get; set; }
+
+        [DispId(306)]
+        double PageBottomMargin { get; set; }
+
+        [DispId(307)]
+        double PageHeaderHeight { get; set; }
+
+        [DispId(308)]
+        double PageFooterHeight { get; set; }
+
+        [DispId(309)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [DispId(310)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [DispId(311)]
+        bool PrefOutputToMemory { get; set; }
+
+        [DispId(312)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [DispId(313)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [DispId(314)]
+        int Canvas { get; }
+
         /// <summary>
         /// The result comes back as a VARIANT, so the managed caller receives an object and must
         /// check its runtime type before using it.
@@ -233,6 +411,13 @@ namespace eDocEngineX
         [DispId(294)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool ActivateLicense([MarshalAs(UnmanagedType.BStr), In] string LicenseKey);
+
+        [DispId(318)]
+        bool BackgroundImageEnabled { get; set; }
+
+        [DispId(319)]
+        string LocalizationFile { get; set; }
+
         [DispId(320)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void PlayMetafileRect([In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In] int Handle);
@@ -243,6 +428,10 @@ namespace eDocEngineX
         [DispId(321)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void ExportRichText([MarshalAs(UnmanagedType.BStr), In] string FileName, [In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In] int StartPos, [In] int EndPos, [ComAliasName("stdole.OLE_COLOR"), In] uint BackgroundColor);
+
+        [DispId(322)]
+        bool PrefUseImagesAsResources { get; set; }
+
         [DispId(323)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void DrawImageFileXY([In] double X, [In] double Y, [MarshalAs(UnmanagedType.BStr), In] string FileName);

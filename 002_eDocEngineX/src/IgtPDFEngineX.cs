@@ -19,6 +19,40 @@ namespace eDocEngineX
     [TypeLibType(4160)]
     public interface IgtPDFEngineX
     {
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
+
+        [DispId(201)]
+        gtViewerPreferencesX ViewerPreferences { get; }
+
+        [DispId(203)]
+        string FileExtension { get; set; }
+
+        [DispId(204)]
+        string FileDescription { get; set; }
+
+        [DispId(205)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackgroundColor { get; set; }
+
+        [DispId(206)]
+        stdole.IPictureDisp BackgroundImage { get; set; }
+
+        [DispId(207)]
+        TxgtBackgroundDisplayType BackgroundImageDisplayType { get; set; }
+
+        [DispId(208)]
+        int InputXRes { get; set; }
+
+        [DispId(209)]
+        int InputYRes { get; set; }
+
+        [DispId(210)]
+        TxgtPDFFontEncoding FontEncoding { get; set; }
+
         /// <summary>
         /// Paint occupies the first custom vtable slot, directly after IDispatch's methods.
         /// </summary>
@@ -43,6 +77,9 @@ namespace eDocEngineX
 
         [DispId(216)]
         void SetTextRotation([In] int Angle);
+
+        [DispId(217)]
+        bool CompressionEnabled { get; set; }
 
         /// <summary>
         /// In a COM interface a bool marshals as VARIANT_BOOL by default, so true arrives as -1 and
@@ -108,11 +145,47 @@ namespace eDocEngineX
         [DispId(237)]
         void SetWorkingPage([In] int PageNo);
 
+        [DispId(238)]
+        string FileName { get; set; }
+
         [DispId(239)]
         double TextWidth([In, MarshalAs(UnmanagedType.BStr)] string Text);
 
         [DispId(240)]
         double TextHeight([In, MarshalAs(UnmanagedType.BStr)] string Text);
+
+        [DispId(241)]
+        int CurrentPage { get; }
+
+        [DispId(242)]
+        int PageCount { get; }
+
+        [DispId(243)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [DispId(244)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
+        [DispId(245)]
+        gtPDFEncryptionX Encryption { get; }
+
+        [DispId(246)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
+        [DispId(247)]
+        gtTextEffectsX TextEffects { get; }
+
+        [DispId(248)]
+        bool PrefCalculateVariables { get; set; }
+
+        [DispId(249)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(250)]
+        bool AlignDisabled { get; }
+
+        [DispId(251)]
+        int VisibleDockClientCount { get; }
 
         [DispId(252)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -129,6 +202,9 @@ namespace eDocEngineX
         [DispId(256)]
         bool UseRightToLeftScrollBar();
 
+        [DispId(257)]
+        bool Visible { get; set; }
+
         [DispId(258)]
         void SetSubComponent([In] bool IsSubComponent);
 
@@ -138,6 +214,21 @@ namespace eDocEngineX
         /// </summary>
         [DispId(-552)]
         void AboutBox();
+
+        [DispId(259)]
+        int Canvas { get; }
+
+        [DispId(261)]
+        gtEMailSettingsX EMailSettings { get; }
+
+        [DispId(262)]
+        bool RenderText { get; set; }
+
+        [DispId(263)]
+        bool RenderImage { get; set; }
+
+        [DispId(264)]
+        bool RenderShape { get; set; }
 
         [DispId(265)]
         void TextOutC([In] int ColumnNo, [In, MarshalAs(UnmanagedType.BStr)] string Text);
@@ -212,6 +303,123 @@ namespace eDocEngineX
 
         [DispId(285)]
         void PlayMetafileMemXY([In] double X, [In] double Y, [In] int MetafileBuf, [In] int BufSize);
+
+        [DispId(286)]
+        TxgtCompressionLevel CompressionLevel { get; set; }
+
+        [DispId(287)]
+        TxgtTTFontEmbedding PrefEmbedTrueTypeFonts { get; set; }
+
+        [DispId(288)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [DispId(289)]
+        double PageWidth { get; set; }
+
+        [DispId(290)]
+        double PageHeight { get; set; }
+
+        [DispId(291)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [DispId(292)]
+        double PageLeftMargin { get; set; }
+
+        [DispId(293)]
+        double PageRightMargin { get; set; }
+
+        [DispId(294)]
+        double PageTopMargin { get; set; }
+
+        [DispId(295)]
+        double PageBottomMargin { get; set; }
+
+        [DispId(296)]
+        double PageHeaderHeight { get; set; }
+
+        [DispId(297)]
+        double PageFooterHeight { get; set; }
+
+        [DispId(301)]
+        bool EncryptionEnabled { get; set; }
+
+        [DispId(321)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
+        [DispId(325)]
+        bool BackgroundImageEnabled { get; set; }
+
+        [DispId(326)]
+        string LocalizationFile { get; set; }
+
+        [DispId(327)]
+        bool AbortCreation { get; set; }
+
+        [DispId(346)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [DispId(347)]
+        gtTableSettingsX TableSettings { get; }
+
+        [DispId(348)]
+        gtFrameX Frame { get; }
+
+        [DispId(349)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint PenColor { get; set; }
+
+        [DispId(351)]
+        TxgtPenStyle PenStyle { get; set; }
+
+        [DispId(352)]
+        int PenWidth { get; set; }
+
+        [DispId(354)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BrushColor { get; set; }
+
+        [DispId(355)]
+        TxgtBrushStyle BrushStyle { get; set; }
+
+        [DispId(356)]
+        gtImageSettingsX ImageSettings { get; }
+
+        [DispId(358)]
+        gtBorderX PageBorder { get; }
+
+        [DispId(359)]
+        string DocInfoAuthor { get; set; }
+
+        [DispId(360)]
+        string DocInfoSubject { get; set; }
+
+        [DispId(361)]
+        string DocInfoCreator { get; set; }
+
+        [DispId(362)]
+        string DocInfoTitle { get; set; }
+
+        [DispId(363)]
+        string DocInfoKeywords { get; set; }
+
+        [DispId(364)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [DispId(365)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [DispId(366)]
+        bool PrefOutputToMemory { get; set; }
+
+        [DispId(367)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [DispId(368)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [DispId(369)]
+        bool PrefActiveHyperLinks { get; set; }
 
         /// <summary>
         /// Its DispId of 370 is out of numeric sequence with its neighbours. Its position here, not
@@ -417,6 +625,9 @@ namespace eDocEngineX
         [DispId(375)]
         void AddCustomDocInfo([In, MarshalAs(UnmanagedType.Interface)] gtPDFCustomDocInfoX Item);
 
+        [DispId(377)]
+        gtDocEventJSActionX DocEventJSAction { get; }
+
         [DispId(378)]
         [return: MarshalAs(UnmanagedType.Interface)]
         gtAnnotGoToActionX CreateGotoAction();
@@ -466,6 +677,9 @@ namespace eDocEngineX
         [DispId(376)]
         bool ActivateLicense([In, MarshalAs(UnmanagedType.BStr)] string LicenseKey);
 
+        [DispId(390)]
+        bool BiDi { get; set; }
+
         [DispId(391)]
         void PlayMetafileRect([In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In] int Handle);
 
@@ -474,6 +688,9 @@ namespace eDocEngineX
 
         [DispId(393)]
         void ExportRichText([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In] int StartPos, [In] int EndPos, [In, ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor);
+
+        [DispId(394)]
+        bool PrefUseImagesAsResources { get; set; }
 
         [DispId(395)]
         void DrawImageFileXY([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.BStr)] string FileName);
@@ -492,5 +709,8 @@ namespace eDocEngineX
 
         [DispId(400)]
         void ClearStamp();
-    }
+
+        [DispId(401)]
+        string FontEmbedExcludeList { get; set; }
+}
 }

@@ -12,6 +12,21 @@ namespace eDocEngineX
         System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IgtPNGEngineX
     {
+        [System.Runtime.InteropServices.DispId(-514)]
+        bool Enabled { get; set; }
+
+        [System.Runtime.InteropServices.DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
+
+        [System.Runtime.InteropServices.DispId(201)]
+        TxgtPNGColorType ColorType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(202)]
+        string FileExtension { get; set; }
+
+        [System.Runtime.InteropServices.DispId(203)]
+        string FileDescription { get; set; }
+
         /// <summary>
         /// DISPID 204 - BeginDoc
         /// </summary>
@@ -234,6 +249,25 @@ namespace eDocEngineX
         void SetWorkingPage(
             [System.Runtime.InteropServices.In] int PageNo);
 
+        [System.Runtime.InteropServices.DispId(232)]
+        string FileName { get; set; }
+
+        [System.Runtime.InteropServices.DispId(233)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        uint BackgroundColor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(234)]
+        stdole.IPictureDisp BackgroundImage { get; set; }
+
+        [System.Runtime.InteropServices.DispId(235)]
+        TxgtBackgroundDisplayType BackgroundImageDisplayType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(236)]
+        double ScaleX { get; set; }
+
+        [System.Runtime.InteropServices.DispId(237)]
+        double ScaleY { get; set; }
+
         /// <summary>
         /// DISPID 238 - TextWidth
         /// </summary>
@@ -248,11 +282,45 @@ namespace eDocEngineX
         double TextHeight(
             [System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Text);
 
+        [System.Runtime.InteropServices.DispId(240)]
+        int CurrentPage { get; }
+
+        [System.Runtime.InteropServices.DispId(241)]
+        int PageCount { get; }
+
+        [System.Runtime.InteropServices.DispId(242)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [System.Runtime.InteropServices.DispId(243)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
         /// <summary>
         /// DISPID 244 - Paint
         /// </summary>
         [System.Runtime.InteropServices.DispId(244)]
         void Paint();
+
+        [System.Runtime.InteropServices.DispId(245)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(246)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
+        [System.Runtime.InteropServices.DispId(247)]
+        bool PrefCalculateVariables { get; set; }
+
+        [System.Runtime.InteropServices.DispId(248)]
+        bool AbortCreation { get; set; }
+
+        [System.Runtime.InteropServices.DispId(249)]
+        bool DoubleBuffered { get; set; }
+
+        [System.Runtime.InteropServices.DispId(250)]
+        bool AlignDisabled { get; }
+
+        [System.Runtime.InteropServices.DispId(251)]
+        int VisibleDockClientCount { get; }
 
         /// <summary>
         /// DISPID 252 - DrawTextBiDiModeFlagsReadingOnly
@@ -284,6 +352,9 @@ namespace eDocEngineX
         [System.Runtime.InteropServices.DispId(256)]
         bool UseRightToLeftScrollBar();
 
+        [System.Runtime.InteropServices.DispId(257)]
+        bool Visible { get; set; }
+
         /// <summary>
         /// DISPID 258 - SetSubComponent
         /// </summary>
@@ -296,6 +367,21 @@ namespace eDocEngineX
         /// </summary>
         [System.Runtime.InteropServices.DispId(-552)]
         void AboutBox();
+
+        [System.Runtime.InteropServices.DispId(259)]
+        int Canvas { get; }
+
+        [System.Runtime.InteropServices.DispId(261)]
+        gtEMailSettingsX EMailSettings { get; }
+
+        [System.Runtime.InteropServices.DispId(262)]
+        bool RenderText { get; set; }
+
+        [System.Runtime.InteropServices.DispId(263)]
+        bool RenderImage { get; set; }
+
+        [System.Runtime.InteropServices.DispId(264)]
+        bool RenderShape { get; set; }
 
         /// <summary>
         /// DISPID 265 - TextOutC
@@ -496,6 +582,113 @@ namespace eDocEngineX
             [System.Runtime.InteropServices.In] double Y, 
             [System.Runtime.InteropServices.In] int MetafileBuf, 
             [System.Runtime.InteropServices.In] int BufSize);
+
+        [System.Runtime.InteropServices.DispId(287)]
+        bool BackgroundImageEnabled { get; set; }
+
+        [System.Runtime.InteropServices.DispId(288)]
+        string LocalizationFile { get; set; }
+
+        [System.Runtime.InteropServices.DispId(292)]
+        bool PrefUseImagesAsResources { get; set; }
+
+        [System.Runtime.InteropServices.DispId(346)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [System.Runtime.InteropServices.DispId(347)]
+        gtTableSettingsX TableSettings { get; }
+
+        [System.Runtime.InteropServices.DispId(348)]
+        gtFrameX Frame { get; }
+
+        [System.Runtime.InteropServices.DispId(349)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        uint PenColor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(351)]
+        TxgtPenStyle PenStyle { get; set; }
+
+        [System.Runtime.InteropServices.DispId(352)]
+        int PenWidth { get; set; }
+
+        [System.Runtime.InteropServices.DispId(354)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        uint BrushColor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(355)]
+        TxgtBrushStyle BrushStyle { get; set; }
+
+        [System.Runtime.InteropServices.DispId(356)]
+        gtImageSettingsX ImageSettings { get; }
+
+        [System.Runtime.InteropServices.DispId(358)]
+        gtBorderX PageBorder { get; }
+
+        [System.Runtime.InteropServices.DispId(359)]
+        string DocInfoAuthor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(360)]
+        string DocInfoSubject { get; set; }
+
+        [System.Runtime.InteropServices.DispId(361)]
+        string DocInfoCreator { get; set; }
+
+        [System.Runtime.InteropServices.DispId(362)]
+        string DocInfoTitle { get; set; }
+
+        [System.Runtime.InteropServices.DispId(363)]
+        string DocInfoKeywords { get; set; }
+
+        [System.Runtime.InteropServices.DispId(364)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(365)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(366)]
+        bool PrefOutputToMemory { get; set; }
+
+        [System.Runtime.InteropServices.DispId(367)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [System.Runtime.InteropServices.DispId(368)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [System.Runtime.InteropServices.DispId(369)]
+        gtPNGPixelDimensionsX PixelDimensions { get; }
+
+        [System.Runtime.InteropServices.DispId(370)]
+        gtPNGTransparencyX Transparency { get; }
+
+        [System.Runtime.InteropServices.DispId(371)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [System.Runtime.InteropServices.DispId(372)]
+        double PageWidth { get; set; }
+
+        [System.Runtime.InteropServices.DispId(373)]
+        double PageHeight { get; set; }
+
+        [System.Runtime.InteropServices.DispId(374)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [System.Runtime.InteropServices.DispId(375)]
+        double PageLeftMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(376)]
+        double PageRightMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(377)]
+        double PageTopMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(378)]
+        double PageBottomMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(379)]
+        double PageHeaderHeight { get; set; }
+
+        [System.Runtime.InteropServices.DispId(380)]
+        double PageFooterHeight { get; set; }
 
         /// <summary>
         /// DISPID 381 - GetMemoryBuffer

@@ -8,7 +8,12 @@ namespace eDocEngineX {
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FOleAutomation), Guid("89ef30fd-2f23-48bf-b8a5-9733f2403f2f")]
     public interface IgtRTFEngineX {
-        
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
+
         [DispId(201)]
         void BeginPara();
         
@@ -27,6 +32,24 @@ namespace eDocEngineX {
         [DispId(206)]
         void InsertBookmark([In, MarshalAs(UnmanagedType.BStr)] string BookmarkName, [In] double X, [In] double Y);
         
+        [DispId(207)]
+        double DefaultTabStop { get; set; }
+
+        [DispId(208)]
+        string FileExtension { get; set; }
+
+        [DispId(209)]
+        string FileDescription { get; set; }
+
+        [DispId(210)]
+        stdole.IPictureDisp BackgroundImage { get; set; }
+
+        [DispId(211)]
+        TxgtBackgroundDisplayType BackgroundImageDisplayType { get; set; }
+
+        [DispId(212)]
+        TxgtRTFEncodingType DocumentEncodingType { get; set; }
+
         [DispId(213)]
         void BeginDoc();
         
@@ -103,15 +126,48 @@ namespace eDocEngineX {
         [DispId(236)]
         void SetWorkingPage([In] int PageNo);
         
+        [DispId(237)]
+        string FileName { get; set; }
+
         [DispId(238)]
         double TextWidth([In, MarshalAs(UnmanagedType.BStr)] string Text);
         
         [DispId(239)]
         double TextHeight([In, MarshalAs(UnmanagedType.BStr)] string Text);
         
+        [DispId(240)]
+        int CurrentPage { get; }
+
+        [DispId(241)]
+        int PageCount { get; }
+
+        [DispId(242)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [DispId(243)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
         [DispId(244)]
         void Paint();
         
+        [DispId(246)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
+        [DispId(247)]
+        int PageBinNumber { get; set; }
+
+        [DispId(248)]
+        bool PrefCalculateVariables { get; set; }
+
+        [DispId(249)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(250)]
+        bool AlignDisabled { get; }
+
+        [DispId(251)]
+        int VisibleDockClientCount { get; }
+
         [DispId(252)]
         int DrawTextBiDiModeFlagsReadingOnly();
         
@@ -127,6 +183,9 @@ namespace eDocEngineX {
         [DispId(256)]
         bool UseRightToLeftScrollBar();
         
+        [DispId(257)]
+        bool Visible { get; set; }
+
         [DispId(258)]
         void SetSubComponent([In] bool IsSubComponent);
         
@@ -137,6 +196,9 @@ namespace eDocEngineX {
         [DispId(-552)]
         void AboutBox();
 
+        [DispId(259)]
+        int Canvas { get; }
+
         /// <summary>
         /// Returned as a VARIANT, so the caller receives a boxed object and has to inspect its
         /// runtime type before use.
@@ -145,6 +207,18 @@ namespace eDocEngineX {
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetMemoryBuffer();
         
+        [DispId(262)]
+        gtEMailSettingsX EMailSettings { get; }
+
+        [DispId(263)]
+        bool RenderText { get; set; }
+
+        [DispId(264)]
+        bool RenderImage { get; set; }
+
+        [DispId(265)]
+        bool RenderShape { get; set; }
+
         [DispId(266)]
         void TextOutXY([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.BStr)] string Text);
         
@@ -239,6 +313,108 @@ namespace eDocEngineX {
         [DispId(245)]
         void SetPagesToRender([In, MarshalAs(UnmanagedType.BStr)] string Pages);
         
+        [DispId(287)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [DispId(288)]
+        gtTableSettingsX TableSettings { get; }
+
+        [DispId(289)]
+        gtFrameX Frame { get; }
+
+        [DispId(290)]
+        gtImageSettingsX ImageSettings { get; }
+
+        [DispId(291)]
+        gtBorderX PageBorder { get; }
+
+        [DispId(292)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint PenColor { get; set; }
+
+        [DispId(293)]
+        bool AbortCreation { get; set; }
+
+        [DispId(294)]
+        TxgtPenStyle PenStyle { get; set; }
+
+        [DispId(295)]
+        int PenWidth { get; set; }
+
+        [DispId(297)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BrushColor { get; set; }
+
+        [DispId(298)]
+        TxgtBrushStyle BrushStyle { get; set; }
+
+        [DispId(299)]
+        string DocInfoAuthor { get; set; }
+
+        [DispId(300)]
+        string DocInfoSubject { get; set; }
+
+        [DispId(301)]
+        string DocInfoCreator { get; set; }
+
+        [DispId(302)]
+        string DocInfoTitle { get; set; }
+
+        [DispId(303)]
+        string DocInfoKeywords { get; set; }
+
+        [DispId(304)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [DispId(305)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [DispId(306)]
+        bool PrefOutputToMemory { get; set; }
+
+        [DispId(307)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [DispId(308)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [DispId(309)]
+        bool PrefActiveHyperLinks { get; set; }
+
+        [DispId(310)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [DispId(311)]
+        double PageWidth { get; set; }
+
+        [DispId(312)]
+        double PageHeight { get; set; }
+
+        [DispId(313)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [DispId(314)]
+        double PageLeftMargin { get; set; }
+
+        [DispId(315)]
+        double PageRightMargin { get; set; }
+
+        [DispId(316)]
+        double PageTopMargin { get; set; }
+
+        [DispId(317)]
+        double PageBottomMargin { get; set; }
+
+        [DispId(318)]
+        double PageHeaderHeight { get; set; }
+
+        [DispId(319)]
+        double PageFooterHeight { get; set; }
+
+        [DispId(320)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
         [DispId(321)]
         void InsertTabStop([In, MarshalAs(UnmanagedType.Struct)] object Value);
         
@@ -248,6 +424,12 @@ namespace eDocEngineX {
         [DispId(296)]
         void EndStamp();
         
+        [DispId(322)]
+        bool PrefGraphicDataInBinary { get; set; }
+
+        [DispId(323)]
+        bool PrefMetafileAsImage { get; set; }
+
         [DispId(324)]
         void DrawRichText([In, MarshalAs(UnmanagedType.Struct)] object Stream);
         
@@ -266,6 +448,12 @@ namespace eDocEngineX {
                           [In] int EndPos, 
                           [In, ComAliasName("stdole.OLE_COLOR")] uint Col);
         
+        [DispId(326)]
+        bool BackgroundImageEnabled { get; set; }
+
+        [DispId(327)]
+        string LocalizationFile { get; set; }
+
         /// <summary>
         /// Returns true only when the component accepts the key; the caller should check this
         /// result before rendering.
@@ -293,6 +481,15 @@ namespace eDocEngineX {
                            [In] int EndPos, 
                            [In, ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor);
         
+        [DispId(332)]
+        int InputXRes { get; set; }
+
+        [DispId(333)]
+        int InputYRes { get; set; }
+
+        [DispId(334)]
+        bool PrefUseImagesAsResources { get; set; }
+
         [DispId(335)]
         void DrawImageFileXY(
                             [In] double X, 

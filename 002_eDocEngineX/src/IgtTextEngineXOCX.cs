@@ -13,6 +13,8 @@ namespace eDocEngineX
     [ComImport()]
     public interface IgtTextEngineX
     {
+        [DispId(-514)]
+        bool Enabled { get; set; }
 
         [DispId(201)]
         void BeginDoc();
@@ -69,14 +71,77 @@ namespace eDocEngineX
         [DispId(217)]
         void SetWorkingPage([In()] int PageNo);
 
+        [DispId(218)]
+        stdole.IFontDisp DefaultFont { get; set; }
+
+        [DispId(219)]
+        string FileName { get; set; }
+
+        [DispId(220)]
+        short Separator { get; set; }
+
+        [DispId(221)]
+        bool UseSeparator { get; set; }
+
+        [DispId(222)]
+        bool PageEndLines { get; set; }
+
+        [DispId(223)]
+        bool SingleFile { get; set; }
+
+        [DispId(224)]
+        bool InsertPageBreaks { get; set; }
+
+        [DispId(225)]
+        int ColumnSpacing { get; set; }
+
+        [DispId(226)]
+        TxgtTextLineSpacing LineSpacing { get; set; }
+
         [DispId(227)]
         double TextWidth([In(), MarshalAs(UnmanagedType.BStr)] string Text);
 
         [DispId(228)]
         double TextHeight([In(), MarshalAs(UnmanagedType.BStr)] string Text);
 
+        [DispId(229)]
+        int CurrentPage { get; }
+
+        [DispId(230)]
+        int PageCount { get; }
+
+        [DispId(231)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [DispId(232)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
         [DispId(233)]
         void Paint();
+
+        [DispId(234)]
+        string FileExtension { get; set; }
+
+        [DispId(235)]
+        string FileDescription { get; set; }
+
+        [DispId(237)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
+        [DispId(238)]
+        bool PrefCalculateVariables { get; set; }
+
+        [DispId(239)]
+        bool AbortCreation { get; set; }
+
+        [DispId(240)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(241)]
+        bool AlignDisabled { get; }
+
+        [DispId(242)]
+        int VisibleDockClientCount { get; }
 
         [DispId(243)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -93,11 +158,20 @@ namespace eDocEngineX
         [DispId(247)]
         bool UseRightToLeftScrollBar();
 
+        [DispId(248)]
+        bool Visible { get; set; }
+
         [DispId(249)]
         void SetSubComponent([In()] bool IsSubComponent);
 
         [DispId(-552)]
         void AboutBox();
+
+        [DispId(250)]
+        int Canvas { get; }
+
+        [DispId(251)]
+        gtEMailSettingsX EMailSettings { get; }
 
         /// <summary>
         /// The buffer comes back as a VARIANT, so the caller has to check its runtime type before
@@ -106,6 +180,15 @@ namespace eDocEngineX
         [DispId(252)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetMemoryBuffer();
+
+        [DispId(253)]
+        bool RenderText { get; set; }
+
+        [DispId(254)]
+        bool RenderImage { get; set; }
+
+        [DispId(255)]
+        bool RenderShape { get; set; }
 
         [DispId(256)]
         double TextOut([In(), MarshalAs(UnmanagedType.BStr)] string Text);
@@ -146,6 +229,27 @@ namespace eDocEngineX
         [DispId(236)]
         void DrawRichText([In(), MarshalAs(UnmanagedType.Struct)] object Stream);
 
+        [DispId(265)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [DispId(266)]
+        gtTableSettingsX TableSettings { get; }
+
+        [DispId(267)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [DispId(268)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [DispId(269)]
+        bool PrefOutputToMemory { get; set; }
+
+        [DispId(270)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [DispId(271)]
+        bool PrefShowSetupDialog { get; set; }
+
         /// <summary>
         /// Col is an OLE_COLOR carried as uint, so system-colour values with the high bit set pass
         /// through unchanged instead of turning negative.
@@ -153,11 +257,47 @@ namespace eDocEngineX
         [DispId(272)]
         void DrawRichTextR([In(), MarshalAs(UnmanagedType.Struct)] object Stream, [In()] int Left, [In()] int Top, [In()] int Right, [In()] int Bottom, [In()] int StartPos, [In()] int EndPos, [In(), ComAliasName("stdole.OLE_COLOR")] uint Col);
 
+        [DispId(273)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [DispId(274)]
+        double PageWidth { get; set; }
+
+        [DispId(275)]
+        double PageHeight { get; set; }
+
+        [DispId(276)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [DispId(277)]
+        double PageLeftMargin { get; set; }
+
+        [DispId(278)]
+        double PageRightMargin { get; set; }
+
+        [DispId(279)]
+        double PageTopMargin { get; set; }
+
+        [DispId(280)]
+        double PageBottomMargin { get; set; }
+
+        [DispId(281)]
+        double PageHeaderHeight { get; set; }
+
+        [DispId(282)]
+        double PageFooterHeight { get; set; }
+
+        [DispId(283)]
+        string LocalizationFile { get; set; }
+
         [DispId(284)]
         bool ActivateLicense([In(), MarshalAs(UnmanagedType.BStr)] string LicenseKey);
 
         [DispId(285)]
         void PlayMetafileRect([In()] double Left, [In()] double Top, [In()] double Right, [In()] double Bottom, [In()] int Handle);
+
+        [DispId(286)]
+        bool PrefUseImagesAsResources { get; set; }
 
         [DispId(287)]
         void ExportRichText([In(), MarshalAs(UnmanagedType.BStr)] string FileName, [In()] double Left, [In()] double Top, [In()] double Right, [In()] double Bottom, [In()] int StartPos, [In()] int EndPos, [In(), ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor);
@@ -190,7 +330,10 @@ namespace eDocEngineX
         /// </summary>
         [DispId(294)]
         void ClearEngineStates();
-    }
+
+        [DispId(295)]
+        bool PrefContinuousMode { get; set; }
+}
 
     [ComVisible(false)]
     public delegate void IgtTextEngineXEvents_OnAfterBeginDocEventHandler();

@@ -7,7 +7,12 @@ namespace eDocEngineX
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IgtWMFEngineX
     {
-        
+        [System.Runtime.InteropServices.DispId(-514)]
+        bool Enabled { get; set; }
+
+        [System.Runtime.InteropServices.DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(201)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void BeginDoc();
@@ -120,6 +125,25 @@ namespace eDocEngineX
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetWorkingPage([global::System.Runtime.InteropServices.InAttribute()] int PageNo);
         
+        [System.Runtime.InteropServices.DispId(229)]
+        string FileName { get; set; }
+
+        [System.Runtime.InteropServices.DispId(230)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        uint BackgroundColor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(231)]
+        stdole.IPictureDisp BackgroundImage { get; set; }
+
+        [System.Runtime.InteropServices.DispId(232)]
+        TxgtBackgroundDisplayType BackgroundImageDisplayType { get; set; }
+
+        [System.Runtime.InteropServices.DispId(233)]
+        double ScaleX { get; set; }
+
+        [System.Runtime.InteropServices.DispId(234)]
+        double ScaleY { get; set; }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(235)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         double TextWidth([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Text);
@@ -128,10 +152,46 @@ namespace eDocEngineX
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         double TextHeight([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Text);
         
+        [System.Runtime.InteropServices.DispId(237)]
+        int CurrentPage { get; }
+
+        [System.Runtime.InteropServices.DispId(238)]
+        int PageCount { get; }
+
+        [System.Runtime.InteropServices.DispId(239)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [System.Runtime.InteropServices.DispId(240)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(241)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Paint();
         
+        [System.Runtime.InteropServices.DispId(242)]
+        string FileExtension { get; set; }
+
+        [System.Runtime.InteropServices.DispId(243)]
+        string FileDescription { get; set; }
+
+        [System.Runtime.InteropServices.DispId(245)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
+        [System.Runtime.InteropServices.DispId(246)]
+        bool PrefCalculateVariables { get; set; }
+
+        [System.Runtime.InteropServices.DispId(247)]
+        bool AbortCreation { get; set; }
+
+        [System.Runtime.InteropServices.DispId(248)]
+        bool DoubleBuffered { get; set; }
+
+        [System.Runtime.InteropServices.DispId(249)]
+        bool AlignDisabled { get; }
+
+        [System.Runtime.InteropServices.DispId(250)]
+        int VisibleDockClientCount { get; }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(251)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -152,6 +212,9 @@ namespace eDocEngineX
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool UseRightToLeftScrollBar();
         
+        [System.Runtime.InteropServices.DispId(256)]
+        bool Visible { get; set; }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(257)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetSubComponent([global::System.Runtime.InteropServices.InAttribute()] bool IsSubComponent);
@@ -172,6 +235,18 @@ namespace eDocEngineX
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void TextBox([global::System.Runtime.InteropServices.InAttribute()] double Left, [global::System.Runtime.InteropServices.InAttribute()] double Top, [global::System.Runtime.InteropServices.InAttribute()] double Right, [global::System.Runtime.InteropServices.InAttribute()] double Bottom, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Text, [global::System.Runtime.InteropServices.InAttribute()] TxgtHAlignment HAlignment, [global::System.Runtime.InteropServices.InAttribute()] TxgtVAlignment VAlignment);
         
+        [System.Runtime.InteropServices.DispId(261)]
+        int Canvas { get; }
+
+        [System.Runtime.InteropServices.DispId(262)]
+        bool RenderText { get; set; }
+
+        [System.Runtime.InteropServices.DispId(263)]
+        bool RenderImage { get; set; }
+
+        [System.Runtime.InteropServices.DispId(264)]
+        bool RenderShape { get; set; }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(265)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetPagesToRender([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Pages);
@@ -254,6 +329,90 @@ namespace eDocEngineX
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
         object GetMemoryBuffer();
         
+        [System.Runtime.InteropServices.DispId(284)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [System.Runtime.InteropServices.DispId(285)]
+        gtTableSettingsX TableSettings { get; }
+
+        [System.Runtime.InteropServices.DispId(286)]
+        gtImageSettingsX ImageSettings { get; }
+
+        [System.Runtime.InteropServices.DispId(287)]
+        gtFrameX Frame { get; }
+
+        [System.Runtime.InteropServices.DispId(288)]
+        gtEMailSettingsX EMailSettings { get; }
+
+        [System.Runtime.InteropServices.DispId(289)]
+        gtBorderX PageBorder { get; }
+
+        [System.Runtime.InteropServices.DispId(290)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        uint PenColor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(292)]
+        TxgtPenStyle PenStyle { get; set; }
+
+        [System.Runtime.InteropServices.DispId(293)]
+        int PenWidth { get; set; }
+
+        [System.Runtime.InteropServices.DispId(294)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        uint BrushColor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(295)]
+        TxgtBrushStyle BrushStyle { get; set; }
+
+        [System.Runtime.InteropServices.DispId(296)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [System.Runtime.InteropServices.DispId(297)]
+        double PageWidth { get; set; }
+
+        [System.Runtime.InteropServices.DispId(298)]
+        double PageHeight { get; set; }
+
+        [System.Runtime.InteropServices.DispId(299)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [System.Runtime.InteropServices.DispId(300)]
+        double PageLeftMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(301)]
+        double PageRightMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(302)]
+        double PageTopMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(303)]
+        double PageBottomMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(304)]
+        double PageHeaderHeight { get; set; }
+
+        [System.Runtime.InteropServices.DispId(305)]
+        double PageFooterHeight { get; set; }
+
+        [System.Runtime.InteropServices.DispId(306)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(307)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(308)]
+        bool PrefOutputToMemory { get; set; }
+
+        [System.Runtime.InteropServices.DispId(309)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [System.Runtime.InteropServices.DispId(310)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [System.Runtime.InteropServices.DispId(311)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(312)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DrawRichText([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Stream);
@@ -266,6 +425,12 @@ namespace eDocEngineX
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool ActivateLicense([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string LicenseKey);
         
+        [System.Runtime.InteropServices.DispId(314)]
+        bool BackgroundImageEnabled { get; set; }
+
+        [System.Runtime.InteropServices.DispId(315)]
+        string LocalizationFile { get; set; }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(316)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PlayMetafileRect([global::System.Runtime.InteropServices.InAttribute()] double Left, [global::System.Runtime.InteropServices.InAttribute()] double Top, [global::System.Runtime.InteropServices.InAttribute()] double Right, [global::System.Runtime.InteropServices.InAttribute()] double Bottom, [global::System.Runtime.InteropServices.InAttribute()] int Handle);
@@ -274,6 +439,9 @@ namespace eDocEngineX
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ExportRichText([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [global::System.Runtime.InteropServices.InAttribute()] double Left, [global::System.Runtime.InteropServices.InAttribute()] double Top, [global::System.Runtime.InteropServices.InAttribute()] double Right, [global::System.Runtime.InteropServices.InAttribute()] double Bottom, [global::System.Runtime.InteropServices.InAttribute()] int StartPos, [global::System.Runtime.InteropServices.InAttribute()] int EndPos, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint BackgroundColor);
         
+        [System.Runtime.InteropServices.DispId(318)]
+        bool PrefUseImagesAsResources { get; set; }
+
         [global::System.Runtime.InteropServices.DispIdAttribute(319)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DrawImageFileXY([global::System.Runtime.InteropServices.InAttribute()] double X, [global::System.Runtime.InteropServices.InAttribute()] double Y, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);

@@ -13,6 +13,12 @@ namespace eDocEngineX
     [ComImport, Guid("F00561C8-11D7-4A26-A459-9F392C45BB7C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IgtXHTMLEngineX
     {
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
+
         /// <summary>
         /// Returns the node number of the new entry, which later calls pass as ParentNode to nest
         /// entries beneath it.
@@ -21,6 +27,29 @@ namespace eDocEngineX
         int AddTOCItem([In, MarshalAs(UnmanagedType.BStr)] string Caption, [In] int ParentNode, [In] int PageNumber, [In] double Top);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
         void NewPage();
+
+        [DispId(203)]
+        bool OutputStylesToCSSFile { get; set; }
+
+        [DispId(204)]
+        bool OutputScriptsToJSFile { get; set; }
+
+        [DispId(205)]
+        string CSSFileName { get; set; }
+
+        [DispId(206)]
+        string JSFileName { get; set; }
+
+        [DispId(207)]
+        stdole.IPictureDisp BackgroundImage { get; set; }
+
+        [DispId(208)]
+        TxgtBackgroundDisplayType BackgroundImageDisplayType { get; set; }
+
+        [DispId(209)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackgroundColor { get; set; }
+
         /// <summary>
         /// BeginDoc opens a document and EndDoc closes it, so drawing, page and table calls belong
         /// between the two.
@@ -86,12 +115,57 @@ namespace eDocEngineX
         void ClearEngineStates();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xea)]
         void SetWorkingPage([In] int PageNo);
+
+        [DispId(235)]
+        string FileName { get; set; }
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xec)]
         double TextWidth([In, MarshalAs(UnmanagedType.BStr)] string Text);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xed)]
         double TextHeight([In, MarshalAs(UnmanagedType.BStr)] string Text);
+
+        [DispId(238)]
+        int CurrentPage { get; }
+
+        [DispId(239)]
+        int PageCount { get; }
+
+        [DispId(240)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [DispId(241)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xf2)]
         void Paint();
+
+        [DispId(243)]
+        string FileExtension { get; set; }
+
+        [DispId(244)]
+        string FileDescription { get; set; }
+
+        [DispId(245)]
+        gtHTMLNavigatorX Navigator { get; }
+
+        [DispId(246)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
+        [DispId(247)]
+        bool PrefCalculateVariables { get; set; }
+
+        [DispId(248)]
+        bool AbortCreation { get; set; }
+
+        [DispId(249)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(250)]
+        bool AlignDisabled { get; }
+
+        [DispId(251)]
+        int VisibleDockClientCount { get; }
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfc)]
         int DrawTextBiDiModeFlagsReadingOnly();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfd)]
@@ -102,6 +176,10 @@ namespace eDocEngineX
         bool UseRightToLeftReading();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x100)]
         bool UseRightToLeftScrollBar();
+
+        [DispId(257)]
+        bool Visible { get; set; }
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x102)]
         void SetSubComponent([In] bool IsSubComponent);
         /// <summary>
@@ -110,6 +188,13 @@ namespace eDocEngineX
         /// </summary>
         [DispId(-552), MethodImpl(MethodImplOptions.InternalCall)]
         void AboutBox();
+
+        [DispId(259)]
+        int Canvas { get; }
+
+        [DispId(260)]
+        gtEMailSettingsX EMailSettings { get; }
+
         /// <summary>
         /// Returned as a VARIANT; the managed caller receives whatever the engine packs into it and
         /// must cast it to the type it expects.
@@ -122,6 +207,16 @@ namespace eDocEngineX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x106)]
         double TextOut([In, MarshalAs(UnmanagedType.BStr)] string Text);
+
+        [DispId(263)]
+        bool RenderText { get; set; }
+
+        [DispId(264)]
+        bool RenderImage { get; set; }
+
+        [DispId(265)]
+        bool RenderShape { get; set; }
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10a)]
         void TextOutC([In] int ColumnNo, [In, MarshalAs(UnmanagedType.BStr)] string Text);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10b)]
@@ -179,11 +274,127 @@ namespace eDocEngineX
         void PlayMetafileMem([In] int MetafileBuf, [In] int BufSize);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11d)]
         void PlayMetafileMemXY([In] double X, [In] double Y, [In] int MetafileBuf, [In] int BufSize);
+
+        [DispId(286)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [DispId(287)]
+        gtTableSettingsX TableSettings { get; }
+
+        [DispId(288)]
+        gtFrameX Frame { get; }
+
+        [DispId(289)]
+        gtImageSettingsX ImageSettings { get; }
+
+        [DispId(290)]
+        gtBorderX PageBorder { get; }
+
         /// <summary>
         /// The page selection is passed as a single string.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x123)]
         void SetPagesToRender([In, MarshalAs(UnmanagedType.BStr)] string Pages);
+
+        [DispId(292)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint PenColor { get; set; }
+
+        [DispId(294)]
+        TxgtPenStyle PenStyle { get; set; }
+
+        [DispId(295)]
+        int PenWidth { get; set; }
+
+        [DispId(296)]
+        bool PrefSingleFile { get; set; }
+
+        [DispId(297)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BrushColor { get; set; }
+
+        [DispId(298)]
+        TxgtBrushStyle BrushStyle { get; set; }
+
+        [DispId(299)]
+        string DocInfoAuthor { get; set; }
+
+        [DispId(300)]
+        string DocInfoSubject { get; set; }
+
+        [DispId(301)]
+        string DocInfoCreator { get; set; }
+
+        [DispId(302)]
+        string DocInfoTitle { get; set; }
+
+        [DispId(303)]
+        string DocInfoKeywords { get; set; }
+
+        [DispId(304)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [DispId(305)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [DispId(306)]
+        bool PrefOutputToMemory { get; set; }
+
+        [DispId(307)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [DispId(308)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [DispId(309)]
+        bool PrefActiveHyperLinks { get; set; }
+
+        [DispId(310)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [DispId(311)]
+        double PageWidth { get; set; }
+
+        [DispId(312)]
+        double PageHeight { get; set; }
+
+        [DispId(313)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [DispId(314)]
+        double PageLeftMargin { get; set; }
+
+        [DispId(315)]
+        double PageRightMargin { get; set; }
+
+        [DispId(316)]
+        double PageTopMargin { get; set; }
+
+        [DispId(317)]
+        double PageBottomMargin { get; set; }
+
+        [DispId(318)]
+        double PageHeaderHeight { get; set; }
+
+        [DispId(319)]
+        double PageFooterHeight { get; set; }
+
+        [DispId(320)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
+        [DispId(321)]
+        bool PrefAutoScroll { get; set; }
+
+        [DispId(322)]
+        bool PrefOptimizeForIE { get; set; }
+
+        [DispId(323)]
+        bool PrefPageEndLines { get; set; }
+
+        [DispId(324)]
+        gtTOCPageSettingsX TOCPageSettings { get; }
+
         /// <summary>
         /// Same as AddTOCItem, but the entry points to a URL and not to a page position.
         /// </summary>
@@ -202,12 +413,23 @@ namespace eDocEngineX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x125)]
         bool ActivateLicense([In, MarshalAs(UnmanagedType.BStr)] string LicenseKey);
+
+        [DispId(328)]
+        bool BackgroundImageEnabled { get; set; }
+
+        [DispId(329)]
+        string LocalizationFile { get; set; }
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x14a)]
         void PlayMetafileRect([In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In] int Handle);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x14b)]
         void HTMLTextOut([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.BStr)] string HTMLString);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x14c)]
         void ExportRichText([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In] int StartPos, [In] int EndPos, [In, ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor);
+
+        [DispId(333)]
+        bool PrefUseImagesAsResources { get; set; }
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x14e)]
         void DrawImageFileXY([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.BStr)] string FileName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x14f)]
@@ -220,5 +442,17 @@ namespace eDocEngineX
         void ClearWatermark();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x153)]
         void ClearStamp();
-    }
+
+        [DispId(340)]
+        object HTMLFileNames { get; }
+
+        [DispId(341)]
+        object RelatedFileNames { get; }
+
+        [DispId(342)]
+        bool TransparentBackground { get; set; }
+
+        [DispId(343)]
+        gtXHTMLCustomMetaInfoX CustomMetaInfo { get; }
+}
 }

@@ -10,7 +10,12 @@ namespace eDocEngineX {
     [System.Runtime.InteropServices.GuidAttribute("81A8BFDC-950C-4B02-8DAC-2BAB61FB8622")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IgtLotusEngineX {
-        
+        [DispId(-514)]
+        bool Enabled { get; set; }
+
+        [DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
+
         /// <summary>
         /// BeginDoc ÄÚÛ¿¿¿
         /// </summary>
@@ -158,6 +163,9 @@ namespace eDocEngineX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void SetWorkingPage([System.Runtime.InteropServices.In()] int PageNo);
         
+        [DispId(222)]
+        string FileName { get; set; }
+
         /// <summary>
         /// TextWidth ÄÚÛ¿¿¿
         /// </summary>
@@ -172,6 +180,27 @@ namespace eDocEngineX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         double TextHeight([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Text);
         
+        [DispId(225)]
+        int CurrentPage { get; }
+
+        [DispId(226)]
+        int PageCount { get; }
+
+        [DispId(227)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [DispId(228)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
+        [DispId(229)]
+        string FileExtension { get; set; }
+
+        [DispId(230)]
+        string FileDescription { get; set; }
+
+        [DispId(232)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
         /// <summary>
         /// Paint ÄÚÛ¿¿¿
         /// </summary>
@@ -179,6 +208,21 @@ namespace eDocEngineX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Paint();
         
+        [DispId(234)]
+        bool PrefCalculateVariables { get; set; }
+
+        [DispId(235)]
+        bool AbortCreation { get; set; }
+
+        [DispId(236)]
+        bool DoubleBuffered { get; set; }
+
+        [DispId(237)]
+        bool AlignDisabled { get; }
+
+        [DispId(238)]
+        int VisibleDockClientCount { get; }
+
         /// <summary>
         /// DrawTextBiDiModeFlagsReadingOnly ÄÚÛ¿¿¿
         /// </summary>
@@ -214,6 +258,9 @@ namespace eDocEngineX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         bool UseRightToLeftScrollBar();
         
+        [DispId(244)]
+        bool Visible { get; set; }
+
         /// <summary>
         /// SetSubComponent ÄÚÛ¿¿¿
         /// </summary>
@@ -292,6 +339,84 @@ namespace eDocEngineX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void PlayMetafileMemXY([System.Runtime.InteropServices.In()] double X, [System.Runtime.InteropServices.In()] double Y, [System.Runtime.InteropServices.In()] int MetafileBuf, [System.Runtime.InteropServices.In()] int BufSize);
         
+        [DispId(255)]
+        bool PrefAutoFormatCells { get; set; }
+
+        [DispId(256)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [DispId(257)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [DispId(258)]
+        bool PrefOutputToMemory { get; set; }
+
+        [DispId(259)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [DispId(260)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [DispId(261)]
+        int FormattingColumnSpacing { get; set; }
+
+        [DispId(262)]
+        int FormattingRowSpacing { get; set; }
+
+        [DispId(263)]
+        double FormattingScaleX { get; set; }
+
+        [DispId(264)]
+        double FormattingScaleY { get; set; }
+
+        [DispId(265)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [DispId(266)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [DispId(267)]
+        double PageWidth { get; set; }
+
+        [DispId(268)]
+        double PageHeight { get; set; }
+
+        [DispId(269)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [DispId(270)]
+        double PageLeftMargin { get; set; }
+
+        [DispId(271)]
+        double PageRightMargin { get; set; }
+
+        [DispId(272)]
+        double PageTopMargin { get; set; }
+
+        [DispId(273)]
+        double PageBottomMargin { get; set; }
+
+        [DispId(274)]
+        double PageHeaderHeight { get; set; }
+
+        [DispId(275)]
+        double PageFooterHeight { get; set; }
+
+        [DispId(278)]
+        int Canvas { get; }
+
+        [DispId(279)]
+        gtEMailSettingsX EMailSettings { get; }
+
+        [DispId(280)]
+        bool RenderText { get; set; }
+
+        [DispId(281)]
+        bool RenderImage { get; set; }
+
+        [DispId(282)]
+        bool RenderShape { get; set; }
+
         /// <summary>
         /// SetPagesToRender ÄÚÛ¿¿¿
         /// </summary>
@@ -321,6 +446,13 @@ namespace eDocEngineX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void DrawRichTextR([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Stream, [System.Runtime.InteropServices.In()] int Left, [System.Runtime.InteropServices.In()] int Top, [System.Runtime.InteropServices.In()] int Right, [System.Runtime.InteropServices.In()] int Bottom, [System.Runtime.InteropServices.In()] int StartPos, [System.Runtime.InteropServices.In()] int EndPos, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint Col);
         
+        [DispId(284)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
+        [DispId(285)]
+        string LocalizationFile { get; set; }
+
         /// <summary>
         /// ActivateLicense ÄÚÛ¿¿¿
         /// </summary>
@@ -342,6 +474,9 @@ namespace eDocEngineX {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ExportRichText([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.In()] double Left, [System.Runtime.InteropServices.In()] double Top, [System.Runtime.InteropServices.In()] double Right, [System.Runtime.InteropServices.In()] double Bottom, [System.Runtime.InteropServices.In()] int StartPos, [System.Runtime.InteropServices.In()] int EndPos, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] uint BackgroundColor);
         
+        [DispId(289)]
+        bool PrefUseImagesAsResources { get; set; }
+
         /// <summary>
         /// ClearHeader ÄÚÛ¿¿¿
         /// </summary>
@@ -369,7 +504,10 @@ namespace eDocEngineX {
         [System.Runtime.InteropServices.DispIdAttribute(293)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void ClearStamp();
-    }
+
+        [DispId(294)]
+        bool PrefContinuousMode { get; set; }
+}
     
     /// <summary>
     /// IgtLotusEngineXEvents ÄÚÛ¿¿¿

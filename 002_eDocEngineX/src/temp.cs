@@ -12,6 +12,11 @@ namespace eDocEngineX {
     [global::System.Runtime.InteropServices.GuidAttribute("48030D2F-857D-4151-96EA-002F08DDF3AD")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface IgtDIFEngineX {
+        [System.Runtime.InteropServices.DispId(-514)]
+        bool Enabled { get; set; }
+
+        [System.Runtime.InteropServices.DispId(-512)]
+        stdole.IFontDisp Font { get; set; }
 
         /// <summary>
         /// Shares DispId 201 with OnEMailError. The two interfaces are separate dispatch spaces, so
@@ -98,6 +103,9 @@ namespace eDocEngineX {
         [global::System.Runtime.InteropServices.DispId(221)]
         void SetWorkingPage([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int PageNo);
 
+        [System.Runtime.InteropServices.DispId(222)]
+        string FileName { get; set; }
+
         /// <summary>
         /// Returns the width measured by the engine for Text, in the engine's own units.
         /// </summary>
@@ -107,8 +115,44 @@ namespace eDocEngineX {
         [global::System.Runtime.InteropServices.DispId(224)]
         double TextHeight([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Text);
 
+        [System.Runtime.InteropServices.DispId(225)]
+        int CurrentPage { get; }
+
+        [System.Runtime.InteropServices.DispId(226)]
+        int PageCount { get; }
+
+        [System.Runtime.InteropServices.DispId(227)]
+        TxgtEngineStatus EngineStatus { get; }
+
+        [System.Runtime.InteropServices.DispId(228)]
+        TxgtReferencePoint ReferencePoint { get; set; }
+
+        [System.Runtime.InteropServices.DispId(229)]
+        string FileExtension { get; set; }
+
+        [System.Runtime.InteropServices.DispId(230)]
+        string FileDescription { get; set; }
+
+        [System.Runtime.InteropServices.DispId(232)]
+        TxgtUnitType MeasurementUnit { get; set; }
+
         [global::System.Runtime.InteropServices.DispId(233)]
         void Paint();
+
+        [System.Runtime.InteropServices.DispId(234)]
+        bool PrefCalculateVariables { get; set; }
+
+        [System.Runtime.InteropServices.DispId(235)]
+        bool AbortCreation { get; set; }
+
+        [System.Runtime.InteropServices.DispId(236)]
+        bool DoubleBuffered { get; set; }
+
+        [System.Runtime.InteropServices.DispId(237)]
+        bool AlignDisabled { get; }
+
+        [System.Runtime.InteropServices.DispId(238)]
+        int VisibleDockClientCount { get; }
 
         [global::System.Runtime.InteropServices.DispId(239)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -124,6 +168,9 @@ namespace eDocEngineX {
 
         [global::System.Runtime.InteropServices.DispId(243)]
         bool UseRightToLeftScrollBar();
+
+        [System.Runtime.InteropServices.DispId(244)]
+        bool Visible { get; set; }
 
         /// <summary>
         /// bool parameters and returns use the default COM interop marshalling, VARIANT_BOOL, where
@@ -183,6 +230,84 @@ namespace eDocEngineX {
         [global::System.Runtime.InteropServices.DispId(254)]
         void PlayMetafileMemXY([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] double X, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] double Y, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int MetafileBuf, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int BufSize);
 
+        [System.Runtime.InteropServices.DispId(255)]
+        bool PrefAutoFormatCells { get; set; }
+
+        [System.Runtime.InteropServices.DispId(256)]
+        bool PrefOpenAfterCreate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(257)]
+        bool PrefEmailAfterCreate { get; set; }
+
+        [System.Runtime.InteropServices.DispId(258)]
+        bool PrefOutputToMemory { get; set; }
+
+        [System.Runtime.InteropServices.DispId(259)]
+        bool PrefProcessAfterEachPage { get; set; }
+
+        [System.Runtime.InteropServices.DispId(260)]
+        bool PrefShowSetupDialog { get; set; }
+
+        [System.Runtime.InteropServices.DispId(261)]
+        int FormattingColumnSpacing { get; set; }
+
+        [System.Runtime.InteropServices.DispId(262)]
+        int FormattingRowSpacing { get; set; }
+
+        [System.Runtime.InteropServices.DispId(263)]
+        double FormattingScaleX { get; set; }
+
+        [System.Runtime.InteropServices.DispId(264)]
+        double FormattingScaleY { get; set; }
+
+        [System.Runtime.InteropServices.DispId(265)]
+        gtTextFormattingX TextFormatting { get; }
+
+        [System.Runtime.InteropServices.DispId(266)]
+        TxgtPaperSize PagePaperSize { get; set; }
+
+        [System.Runtime.InteropServices.DispId(267)]
+        double PageWidth { get; set; }
+
+        [System.Runtime.InteropServices.DispId(268)]
+        double PageHeight { get; set; }
+
+        [System.Runtime.InteropServices.DispId(269)]
+        TxgtPrinterOrientation PageOrientation { get; set; }
+
+        [System.Runtime.InteropServices.DispId(270)]
+        double PageLeftMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(271)]
+        double PageRightMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(272)]
+        double PageTopMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(273)]
+        double PageBottomMargin { get; set; }
+
+        [System.Runtime.InteropServices.DispId(274)]
+        double PageHeaderHeight { get; set; }
+
+        [System.Runtime.InteropServices.DispId(275)]
+        double PageFooterHeight { get; set; }
+
+        [System.Runtime.InteropServices.DispId(278)]
+        int Canvas { get; }
+
+        [System.Runtime.InteropServices.DispId(279)]
+        gtEMailSettingsX EMailSettings { get; }
+
+        [System.Runtime.InteropServices.DispId(280)]
+        bool RenderText { get; set; }
+
+        [System.Runtime.InteropServices.DispId(281)]
+        bool RenderImage { get; set; }
+
+        [System.Runtime.InteropServices.DispId(282)]
+        bool RenderShape { get; set; }
+
         /// <summary>
         /// DispIds in this interface are not in declaration order; for example, 283 is declared
         /// before 276. Vtable position comes only from order and dispatch identity only from
@@ -217,6 +342,13 @@ namespace eDocEngineX {
         [global::System.Runtime.InteropServices.DispId(277)]
         void DrawRichTextR([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Stream, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Left, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Top, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Right, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int Bottom, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int StartPos, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int EndPos, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U4)] uint Col);
 
+        [System.Runtime.InteropServices.DispId(284)]
+        [System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")]
+        uint TextColor { get; set; }
+
+        [System.Runtime.InteropServices.DispId(285)]
+        string LocalizationFile { get; set; }
+
         /// <summary>
         /// The result is marshalled as VARIANT_BOOL and surfaces here as a managed bool. LicenseKey
         /// crosses as a BSTR.
@@ -235,6 +367,9 @@ namespace eDocEngineX {
         [global::System.Runtime.InteropServices.DispId(288)]
         void ExportRichText([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] double Left, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] double Top, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] double Right, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.R8)] double Bottom, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int StartPos, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] int EndPos, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasName("stdole.OLE_COLOR")] [global::System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U4)] uint BackgroundColor);
 
+        [System.Runtime.InteropServices.DispId(289)]
+        bool PrefUseImagesAsResources { get; set; }
+
         [global::System.Runtime.InteropServices.DispId(290)]
         void ClearHeader();
 
@@ -246,7 +381,10 @@ namespace eDocEngineX {
 
         [global::System.Runtime.InteropServices.DispId(293)]
         void ClearStamp();
-    }
+
+        [System.Runtime.InteropServices.DispId(294)]
+        bool PrefContinuousMode { get; set; }
+}
 
     /// <summary>
     /// Pure dispinterface for the engine's outgoing events. The engine calls it only through
