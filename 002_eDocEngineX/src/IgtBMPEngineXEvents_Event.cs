@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtBMPEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtBMPEngineXEvents), typeof(IgtBMPEngineXEvents_EventProvider))]
     public interface IgtBMPEngineXEvents_Event
     {
         event IgtBMPEngineXEvents_OnEMailErrorEventHandler OnEMailError;

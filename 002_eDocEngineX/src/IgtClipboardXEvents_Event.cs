@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtClipboardXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtClipboardXEvents), typeof(IgtClipboardXEvents_EventProvider))]
     public interface IgtClipboardXEvents_Event
     {
         event IgtClipboardXEvents_OnEMailErrorEventHandler OnEMailError;

@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtDIFEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtDIFEngineXEvents), typeof(IgtDIFEngineXEvents_EventProvider))]
     public interface IgtDIFEngineXEvents_Event
     {
         event IgtDIFEngineXEvents_OnEMailErrorEventHandler OnEMailError;

@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtEMFEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtEMFEngineXEvents), typeof(IgtEMFEngineXEvents_EventProvider))]
     public interface IgtEMFEngineXEvents_Event
     {
         event IgtEMFEngineXEvents_OnEMailErrorEventHandler OnEMailError;

@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtExcelEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtExcelEngineXEvents), typeof(IgtExcelEngineXEvents_EventProvider))]
     public interface IgtExcelEngineXEvents_Event
     {
         event IgtExcelEngineXEvents_OnEMailErrorEventHandler OnEMailError;

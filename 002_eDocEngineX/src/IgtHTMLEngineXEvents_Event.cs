@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtHTMLEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtHTMLEngineXEvents), typeof(IgtHTMLEngineXEvents_EventProvider))]
     public interface IgtHTMLEngineXEvents_Event
     {
         event IgtHTMLEngineXEvents_OnEMailErrorEventHandler OnEMailError;

@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtJPEGEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtJPEGEngineXEvents), typeof(IgtJPEGEngineXEvents_EventProvider))]
     public interface IgtJPEGEngineXEvents_Event
     {
         event IgtJPEGEngineXEvents_OnEMailErrorEventHandler OnEMailError;

@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtLotusEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtLotusEngineXEvents), typeof(IgtLotusEngineXEvents_EventProvider))]
     public interface IgtLotusEngineXEvents_Event
     {
         event IgtLotusEngineXEvents_OnEMailErrorEventHandler OnEMailError;

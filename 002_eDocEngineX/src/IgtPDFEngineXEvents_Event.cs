@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtPDFEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtPDFEngineXEvents), typeof(IgtPDFEngineXEvents_EventProvider))]
     public interface IgtPDFEngineXEvents_Event
     {
         event IgtPDFEngineXEvents_OnEMailErrorEventHandler OnEMailError;

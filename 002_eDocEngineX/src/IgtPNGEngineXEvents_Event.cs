@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtPNGEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtPNGEngineXEvents), typeof(IgtPNGEngineXEvents_EventProvider))]
     public interface IgtPNGEngineXEvents_Event
     {
         event IgtPNGEngineXEvents_OnEMailErrorEventHandler OnEMailError;

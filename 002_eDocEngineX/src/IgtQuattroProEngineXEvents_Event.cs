@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtQuattroProEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtQuattroProEngineXEvents), typeof(IgtQuattroProEngineXEvents_EventProvider))]
     public interface IgtQuattroProEngineXEvents_Event
     {
         event IgtQuattroProEngineXEvents_OnEMailErrorEventHandler OnEMailError;

@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtRTFEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtRTFEngineXEvents), typeof(IgtRTFEngineXEvents_EventProvider))]
     public interface IgtRTFEngineXEvents_Event
     {
         event IgtRTFEngineXEvents_OnEMailErrorEventHandler OnEMailError;

@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtSVGEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtSVGEngineXEvents), typeof(IgtSVGEngineXEvents_EventProvider))]
     public interface IgtSVGEngineXEvents_Event
     {
         event IgtSVGEngineXEvents_OnEMailErrorEventHandler OnEMailError;

@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtSYLKEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtSYLKEngineXEvents), typeof(IgtSYLKEngineXEvents_EventProvider))]
     public interface IgtSYLKEngineXEvents_Event
     {
         event IgtSYLKEngineXEvents_OnEMailErrorEventHandler OnEMailError;

@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtTIFFEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtTIFFEngineXEvents), typeof(IgtTIFFEngineXEvents_EventProvider))]
     public interface IgtTIFFEngineXEvents_Event
     {
         event IgtTIFFEngineXEvents_OnEMailErrorEventHandler OnEMailError;

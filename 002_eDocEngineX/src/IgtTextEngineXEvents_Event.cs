@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtTextEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtTextEngineXEvents), typeof(IgtTextEngineXEvents_EventProvider))]
     public interface IgtTextEngineXEvents_Event
     {
         event IgtTextEngineXEvents_OnEMailErrorEventHandler OnEMailError;

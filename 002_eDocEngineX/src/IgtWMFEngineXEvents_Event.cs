@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtWMFEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtWMFEngineXEvents), typeof(IgtWMFEngineXEvents_EventProvider))]
     public interface IgtWMFEngineXEvents_Event
     {
         event IgtWMFEngineXEvents_OnEMailErrorEventHandler OnEMailError;

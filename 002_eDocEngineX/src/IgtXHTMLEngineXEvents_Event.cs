@@ -5,7 +5,7 @@ namespace eDocEngineX
     /// <summary>
     /// The .NET events of IgtXHTMLEngineXEvents, one for each of its methods; the coclass implements it.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(16), ComEventInterface(typeof(IgtXHTMLEngineXEvents), typeof(IgtXHTMLEngineXEvents_EventProvider))]
     public interface IgtXHTMLEngineXEvents_Event
     {
         event IgtXHTMLEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;

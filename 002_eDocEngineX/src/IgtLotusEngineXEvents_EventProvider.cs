@@ -1,0 +1,184 @@
+namespace eDocEngineX
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Connects the events of IgtLotusEngineXEvents_Event to the engine: each handler added is advised on the
+    /// engine's IgtLotusEngineXEvents connection point as a sink helper of its own; removing it unadvises that sink.
+    /// </summary>
+    internal sealed class IgtLotusEngineXEvents_EventProvider : IgtLotusEngineXEvents_Event, IDisposable
+    {
+        private readonly object m_lock = new object();
+        private readonly List<IgtLotusEngineXEvents_SinkHelper> m_sinks = new List<IgtLotusEngineXEvents_SinkHelper>();
+        private readonly IConnectionPointContainer m_container;
+        private IConnectionPoint m_point;
+
+        private delegate ref T Slot<T>(IgtLotusEngineXEvents_SinkHelper sink);
+
+        public IgtLotusEngineXEvents_EventProvider(object source)
+        {
+            m_container = (IConnectionPointContainer)source;
+        }
+
+        public event IgtLotusEngineXEvents_OnEMailErrorEventHandler OnEMailError
+        {
+            add { Add(value, s => ref s.m_OnEMailErrorDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailErrorDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected
+        {
+            add { Add(value, s => ref s.m_OnEMailConnectedDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailConnectedDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected
+        {
+            add { Add(value, s => ref s.m_OnEMailDisConnectedDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailDisConnectedDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess
+        {
+            add { Add(value, s => ref s.m_OnEMailSuccessDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailSuccessDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnEMailStatusEventHandler OnEMailStatus
+        {
+            add { Add(value, s => ref s.m_OnEMailStatusDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailStatusDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnEMailEventHandler OnEMail
+        {
+            add { Add(value, s => ref s.m_OnEMailDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnCellDrawEventHandler OnCellDraw
+        {
+            add { Add(value, s => ref s.m_OnCellDrawDelegate); }
+            remove { Remove(value, s => ref s.m_OnCellDrawDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnErrorEventHandler OnError
+        {
+            add { Add(value, s => ref s.m_OnErrorDelegate); }
+            remove { Remove(value, s => ref s.m_OnErrorDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables
+        {
+            add { Add(value, s => ref s.m_OnCalcVariablesDelegate); }
+            remove { Remove(value, s => ref s.m_OnCalcVariablesDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc
+        {
+            add { Add(value, s => ref s.m_OnBeforeBeginDocDelegate); }
+            remove { Remove(value, s => ref s.m_OnBeforeBeginDocDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage
+        {
+            add { Add(value, s => ref s.m_OnBeforeBeginPageDelegate); }
+            remove { Remove(value, s => ref s.m_OnBeforeBeginPageDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc
+        {
+            add { Add(value, s => ref s.m_OnBeforeEndDocDelegate); }
+            remove { Remove(value, s => ref s.m_OnBeforeEndDocDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage
+        {
+            add { Add(value, s => ref s.m_OnBeforeEndPageDelegate); }
+            remove { Remove(value, s => ref s.m_OnBeforeEndPageDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc
+        {
+            add { Add(value, s => ref s.m_OnAfterBeginDocDelegate); }
+            remove { Remove(value, s => ref s.m_OnAfterBeginDocDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage
+        {
+            add { Add(value, s => ref s.m_OnAfterBeginPageDelegate); }
+            remove { Remove(value, s => ref s.m_OnAfterBeginPageDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc
+        {
+            add { Add(value, s => ref s.m_OnAfterEndDocDelegate); }
+            remove { Remove(value, s => ref s.m_OnAfterEndDocDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage
+        {
+            add { Add(value, s => ref s.m_OnAfterEndPageDelegate); }
+            remove { Remove(value, s => ref s.m_OnAfterEndPageDelegate); }
+        }
+
+        public event IgtLotusEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx
+        {
+            add { Add(value, s => ref s.m_OnCellDrawExDelegate); }
+            remove { Remove(value, s => ref s.m_OnCellDrawExDelegate); }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still connected.
+        /// </summary>
+        public void Dispose()
+        {
+            lock (m_lock)
+            {
+                foreach (IgtLotusEngineXEvents_SinkHelper sink in m_sinks)
+                {
+                    m_point.Unadvise(sink.m_dwCookie);
+                }
+                m_sinks.Clear();
+            }
+        }
+
+        private void Add<T>(T handler, Slot<T> slot) where T : Delegate
+        {
+            if (handler == null)
+            {
+                return;
+            }
+            lock (m_lock)
+            {
+                if (m_point == null)
+                {
+                    Guid iid = typeof(IgtLotusEngineXEvents).GUID;
+                    m_container.FindConnectionPoint(ref iid, out m_point);
+                }
+                IgtLotusEngineXEvents_SinkHelper sink = new IgtLotusEngineXEvents_SinkHelper();
+                slot(sink) = handler;
+                m_point.Advise(sink, out sink.m_dwCookie);
+                m_sinks.Add(sink);
+            }
+        }
+
+        private void Remove<T>(T handler, Slot<T> slot) where T : Delegate
+        {
+            lock (m_lock)
+            {
+                int i = handler == null ? -1 : m_sinks.FindIndex(s => Equals(slot(s), handler));
+                if (i < 0)
+                {
+                    return;
+                }
+                IgtLotusEngineXEvents_SinkHelper sink = m_sinks[i];
+                m_point.Unadvise(sink.m_dwCookie);
+                m_sinks.RemoveAt(i);
+                slot(sink) = null;
+            }
+        }
+    }
+}

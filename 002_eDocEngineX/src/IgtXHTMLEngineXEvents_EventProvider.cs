@@ -1,0 +1,190 @@
+namespace eDocEngineX
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices.ComTypes;
+
+    /// <summary>
+    /// Connects the events of IgtXHTMLEngineXEvents_Event to the engine: each handler added is advised on the
+    /// engine's IgtXHTMLEngineXEvents connection point as a sink helper of its own; removing it unadvises that sink.
+    /// </summary>
+    internal sealed class IgtXHTMLEngineXEvents_EventProvider : IgtXHTMLEngineXEvents_Event, IDisposable
+    {
+        private readonly object m_lock = new object();
+        private readonly List<IgtXHTMLEngineXEvents_SinkHelper> m_sinks = new List<IgtXHTMLEngineXEvents_SinkHelper>();
+        private readonly IConnectionPointContainer m_container;
+        private IConnectionPoint m_point;
+
+        private delegate ref T Slot<T>(IgtXHTMLEngineXEvents_SinkHelper sink);
+
+        public IgtXHTMLEngineXEvents_EventProvider(object source)
+        {
+            m_container = (IConnectionPointContainer)source;
+        }
+
+        public event IgtXHTMLEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc
+        {
+            add { Add(value, s => ref s.m_OnAfterBeginDocDelegate); }
+            remove { Remove(value, s => ref s.m_OnAfterBeginDocDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage
+        {
+            add { Add(value, s => ref s.m_OnAfterBeginPageDelegate); }
+            remove { Remove(value, s => ref s.m_OnAfterBeginPageDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc
+        {
+            add { Add(value, s => ref s.m_OnAfterEndDocDelegate); }
+            remove { Remove(value, s => ref s.m_OnAfterEndDocDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage
+        {
+            add { Add(value, s => ref s.m_OnAfterEndPageDelegate); }
+            remove { Remove(value, s => ref s.m_OnAfterEndPageDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc
+        {
+            add { Add(value, s => ref s.m_OnBeforeBeginDocDelegate); }
+            remove { Remove(value, s => ref s.m_OnBeforeBeginDocDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage
+        {
+            add { Add(value, s => ref s.m_OnBeforeBeginPageDelegate); }
+            remove { Remove(value, s => ref s.m_OnBeforeBeginPageDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc
+        {
+            add { Add(value, s => ref s.m_OnBeforeEndDocDelegate); }
+            remove { Remove(value, s => ref s.m_OnBeforeEndDocDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage
+        {
+            add { Add(value, s => ref s.m_OnBeforeEndPageDelegate); }
+            remove { Remove(value, s => ref s.m_OnBeforeEndPageDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables
+        {
+            add { Add(value, s => ref s.m_OnCalcVariablesDelegate); }
+            remove { Remove(value, s => ref s.m_OnCalcVariablesDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnCellDrawEventHandler OnCellDraw
+        {
+            add { Add(value, s => ref s.m_OnCellDrawDelegate); }
+            remove { Remove(value, s => ref s.m_OnCellDrawDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx
+        {
+            add { Add(value, s => ref s.m_OnCellDrawExDelegate); }
+            remove { Remove(value, s => ref s.m_OnCellDrawExDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected
+        {
+            add { Add(value, s => ref s.m_OnEMailConnectedDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailConnectedDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected
+        {
+            add { Add(value, s => ref s.m_OnEMailDisConnectedDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailDisConnectedDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnEMailErrorEventHandler OnEMailError
+        {
+            add { Add(value, s => ref s.m_OnEMailErrorDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailErrorDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnEMailEventHandler OnEMail
+        {
+            add { Add(value, s => ref s.m_OnEMailDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnEMailStatusEventHandler OnEMailStatus
+        {
+            add { Add(value, s => ref s.m_OnEMailStatusDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailStatusDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess
+        {
+            add { Add(value, s => ref s.m_OnEMailSuccessDelegate); }
+            remove { Remove(value, s => ref s.m_OnEMailSuccessDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnErrorEventHandler OnError
+        {
+            add { Add(value, s => ref s.m_OnErrorDelegate); }
+            remove { Remove(value, s => ref s.m_OnErrorDelegate); }
+        }
+
+        public event IgtXHTMLEngineXEvents_OnNeedImageFileNameEventHandler OnNeedImageFileName
+        {
+            add { Add(value, s => ref s.m_OnNeedImageFileNameDelegate); }
+            remove { Remove(value, s => ref s.m_OnNeedImageFileNameDelegate); }
+        }
+
+        /// <summary>
+        /// Unadvises every sink still connected.
+        /// </summary>
+        public void Dispose()
+        {
+            lock (m_lock)
+            {
+                foreach (IgtXHTMLEngineXEvents_SinkHelper sink in m_sinks)
+                {
+                    m_point.Unadvise(sink.m_dwCookie);
+                }
+                m_sinks.Clear();
+            }
+        }
+
+        private void Add<T>(T handler, Slot<T> slot) where T : Delegate
+        {
+            if (handler == null)
+            {
+                return;
+            }
+            lock (m_lock)
+            {
+                if (m_point == null)
+                {
+                    Guid iid = typeof(IgtXHTMLEngineXEvents).GUID;
+                    m_container.FindConnectionPoint(ref iid, out m_point);
+                }
+                IgtXHTMLEngineXEvents_SinkHelper sink = new IgtXHTMLEngineXEvents_SinkHelper();
+                slot(sink) = handler;
+                m_point.Advise(sink, out sink.m_dwCookie);
+                m_sinks.Add(sink);
+            }
+        }
+
+        private void Remove<T>(T handler, Slot<T> slot) where T : Delegate
+        {
+            lock (m_lock)
+            {
+                int i = handler == null ? -1 : m_sinks.FindIndex(s => Equals(slot(s), handler));
+                if (i < 0)
+                {
+                    return;
+                }
+                IgtXHTMLEngineXEvents_SinkHelper sink = m_sinks[i];
+                m_point.Unadvise(sink.m_dwCookie);
+                m_sinks.RemoveAt(i);
+                slot(sink) = null;
+            }
+        }
+    }
+}
