@@ -107,14 +107,9 @@ public class AxgtExcelEngineXEventMulticaster : eDocEngineX.IgtExcelEngineXEvent
         parent.RaiseOnOnErrorMessage(parent, e);
     }
     
-    /// <summary>
-    /// penColor is an out parameter, so the component supplies no starting value and it is not
-    /// passed into the event args. The colour returned is whatever e.penColor holds after the
-    /// handlers run.
-    /// </summary>
-    public virtual void OnCellDraw (int row, int column, out int penColor, ref eDocEngineX.TxgtPenStyle penStyle, ref int penWidth, ref int brushColor, ref eDocEngineX.TxgtBrushStyle brushStyle, ref stdole.IFontDisp font, ref bool frameIsLeft, ref bool frameIsTop, ref bool frameIsRight, ref bool frameIsBottom, ref double frameLeft, ref double frameTop, ref double frameRight, ref double frameBottom)
+    public virtual void OnCellDraw (int row, int column, ref int penColor, ref eDocEngineX.TxgtPenStyle penStyle, ref int penWidth, ref int brushColor, ref eDocEngineX.TxgtBrushStyle brushStyle, ref stdole.IFontDisp font, ref bool frameIsLeft, ref bool frameIsTop, ref bool frameIsRight, ref bool frameIsBottom, ref double frameLeft, ref double frameTop, ref double frameRight, ref double frameBottom)
     {
-        IgtExcelEngineXEvents_OnCellDrawEvent e = new IgtExcelEngineXEvents_OnCellDrawEvent (row, column, penStyle, penWidth, brushColor, brushStyle, font, frameIsLeft, frameIsTop, frameIsRight, frameIsBottom, frameLeft, frameTop, frameRight, frameBottom);
+        IgtExcelEngineXEvents_OnCellDrawEvent e = new IgtExcelEngineXEvents_OnCellDrawEvent (row, column, penColor, penStyle, penWidth, brushColor, brushStyle, font, frameIsLeft, frameIsTop, frameIsRight, frameIsBottom, frameLeft, frameTop, frameRight, frameBottom);
         parent.RaiseOnOnCellDraw(parent, e);
         penColor = e.penColor;
         penStyle = e.penStyle;

@@ -14,10 +14,6 @@ namespace AxeDocEngineX
         }
     }
 
-    /// <summary>
-    /// The constructor takes no penColor because the multicaster passes none; the field starts at 0
-    /// and the multicaster still writes it back to the engine.
-    /// </summary>
     public class IgtExcelEngineXEvents_OnCellDrawEvent
     {
         public int row;
@@ -37,13 +33,14 @@ namespace AxeDocEngineX
         public double frameRight;
         public double frameBottom;
 
-        public IgtExcelEngineXEvents_OnCellDrawEvent(int row, int column, TxgtPenStyle penStyle, int penWidth,
+        public IgtExcelEngineXEvents_OnCellDrawEvent(int row, int column, int penColor, TxgtPenStyle penStyle, int penWidth,
             int brushColor, TxgtBrushStyle brushStyle, stdole.IFontDisp font, bool frameIsLeft,
             bool frameIsTop, bool frameIsRight, bool frameIsBottom, double frameLeft, double frameTop,
             double frameRight, double frameBottom)
         {
             this.row = row;
             this.column = column;
+            this.penColor = penColor;
             this.penStyle = penStyle;
             this.penWidth = penWidth;
             this.brushColor = brushColor;
