@@ -147,10 +147,6 @@ namespace eDocEngineX
 
         private void Add<T>(T handler, Slot<T> slot) where T : Delegate
         {
-            if (handler == null)
-            {
-                return;
-            }
             lock (m_lock)
             {
                 if (m_point == null)
@@ -169,7 +165,7 @@ namespace eDocEngineX
         {
             lock (m_lock)
             {
-                int i = handler == null ? -1 : m_sinks.FindIndex(s => Equals(slot(s), handler));
+                int i = m_sinks.FindIndex(s => Equals(slot(s), handler));
                 if (i < 0)
                 {
                     return;
@@ -177,7 +173,6 @@ namespace eDocEngineX
                 IgtPDFEngineXEvents_SinkHelper sink = m_sinks[i];
                 m_point.Unadvise(sink.m_dwCookie);
                 m_sinks.RemoveAt(i);
-                slot(sink) = null;
             }
         }
     }

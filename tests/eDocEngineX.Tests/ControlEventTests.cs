@@ -17,6 +17,7 @@ namespace eDocEngineX.Tests
         {
             "BMPEngineX", "ClipboardX", "DIFEngineX", "EMFEngineX", "HTMLEngineX", "JPEGEngineX", "LotusEngineX",
             "PDFEngineX", "PNGEngineX", "RTFEngineX", "TextEngineX", "WMFEngineX", "XHTMLEngineX",
+            "ExcelEngineX", "QuattroProEngineX", "SVGEngineX", "SYLKEngineX", "TIFFEngineX",
         }.Select(e => new object[] { e });
 
         static (AxHost control, object sink) Create(string engine)

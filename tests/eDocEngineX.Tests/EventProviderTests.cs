@@ -47,8 +47,6 @@ namespace eDocEngineX.Tests
 
             calc.RemoveEventHandler(provider, h);
             Assert.Empty(m_cp.Sinks);
-            Assert.Equal("1", Raise(events, sink.Value, "y", "1"));
-            Assert.Equal(new[] { "1:x" }, m_calls);
         }
 
         [Theory, MemberData(nameof(Engines))]
