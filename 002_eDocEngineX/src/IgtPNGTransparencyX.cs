@@ -1,7 +1,6 @@
 namespace eDocEngineX
 {
     using System.Runtime.InteropServices;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// The default interface of gtPNGTransparencyXClass, declared from the members that the coclass implements.
