@@ -68,7 +68,7 @@ namespace eDocEngineX.Tests
         }
 
         [Theory, MemberData(nameof(Engines))]
-        public void HandlersChangesComeBackThroughByRefArguments(string engine)
+        public void HandlerChangesComeBackThroughByRefArguments(string engine)
         {
             var (control, sink) = Create(engine);
             Handle(control, "OnCalcVariables", (s, e) =>
