@@ -6,8 +6,7 @@ using stdole;
 namespace eDocEngineX
 {
 /// <summary>
-/// TypeLibType 16 marks the delegate hidden in the type library and ComVisible(false) keeps it out
-/// of COM, so it is only visible to managed subscribers.
+/// ComVisible(false) keeps the delegate out of COM, so it is only visible to managed subscribers.
 /// </summary>
 [ComVisible(false)]
 public delegate void IgtHTMLEngineXEvents_OnEMailErrorEventHandler(
