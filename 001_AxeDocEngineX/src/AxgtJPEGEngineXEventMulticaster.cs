@@ -27,7 +27,7 @@ namespace AxeDocEngineX
             ref TxgtPenStyle penStyle, 
             ref int penWidth, 
             ref int brushColor, 
-            ref TxgtHAlignment brushStyle, 
+            ref TxgtBrushStyle brushStyle, 
             ref stdole.IFontDisp font, 
             ref bool frameIsLeft, 
             ref bool frameIsTop, 

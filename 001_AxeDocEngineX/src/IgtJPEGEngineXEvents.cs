@@ -57,10 +57,6 @@ namespace AxeDocEngineX
         }
     }
 
-    /// <summary>
-    /// brushStyle is a TxgtHAlignment here, as in IgtJPEGEngineXEvents.OnCellDrawEx;
-    /// every other engine uses TxgtBrushStyle.
-    /// </summary>
     public class IgtJPEGEngineXEvents_OnCellDrawExEvent
     {
         public int row;
@@ -69,7 +65,7 @@ namespace AxeDocEngineX
         public TxgtPenStyle penStyle;
         public int penWidth;
         public int brushColor;
-        public TxgtHAlignment brushStyle;
+        public TxgtBrushStyle brushStyle;
         public stdole.IFontDisp font;
         public bool frameIsLeft;
         public bool frameIsTop;
@@ -83,7 +79,7 @@ namespace AxeDocEngineX
         public int textColor;
 
         public IgtJPEGEngineXEvents_OnCellDrawExEvent(int row, int column, int penColor,
-            TxgtPenStyle penStyle, int penWidth, int brushColor, TxgtHAlignment brushStyle,
+            TxgtPenStyle penStyle, int penWidth, int brushColor, TxgtBrushStyle brushStyle,
             stdole.IFontDisp font, bool frameIsLeft, bool frameIsTop, bool frameIsRight, bool frameIsBottom,
             double frameLeft, double frameTop, double frameRight, double frameBottom, TxgtHAlignment align,
             int textColor)

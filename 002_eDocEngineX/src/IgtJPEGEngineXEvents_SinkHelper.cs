@@ -41,7 +41,7 @@ namespace eDocEngineX
         /// </summary>
         public int m_dwCookie;
 
-        public void OnCellDrawEx(int ColNum, int RowNum, ref int FillColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int PenColor, ref TxgtHAlignment HAlignment, ref stdole.IFontDisp Font, ref bool Shaded, ref bool Bordered, ref bool Underline, ref bool StrikeOut, ref double Offset, ref double Width, ref double Height, ref double Rotation, ref TxgtHAlignment Alignment, ref int CellSpecialMethod)
+        public void OnCellDrawEx(int ColNum, int RowNum, ref int FillColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int PenColor, ref TxgtBrushStyle HAlignment, ref stdole.IFontDisp Font, ref bool Shaded, ref bool Bordered, ref bool Underline, ref bool StrikeOut, ref double Offset, ref double Width, ref double Height, ref double Rotation, ref TxgtHAlignment Alignment, ref int CellSpecialMethod)
         {
             if (m_OnCellDrawExDelegate != null)
             {
@@ -171,8 +171,7 @@ namespace eDocEngineX
         {
             if (m_OnCellDrawDelegate != null)
             {
-                // Same pass-through as the extended cell call, but with a brush style in place of
-                // the two alignment arguments and no special-method argument.
+                // Same pass-through as the extended cell call, without the Align and TextColor arguments.
                 m_OnCellDrawDelegate(ColNum, RowNum, ref FillColor, ref PenStyle, ref PenWidth, ref PenColor, ref BrushStyle, ref Font, ref Shaded, ref Bordered, ref Underline, ref StrikeOut, ref Offset, ref Width, ref Height, ref Rotation);
                 return;
             }
