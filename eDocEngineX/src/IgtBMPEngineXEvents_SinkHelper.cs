@@ -111,7 +111,7 @@ namespace eDocEngineX {
         /// is set they go back unchanged. This differs from OnCellDraw only in the two extra
         /// trailing parameters.
         /// </summary>
-        public void OnCellDrawEx(int a, int b, ref int c, ref eDocEngineX.TxgtPenStyle d, ref int e, ref int f, ref eDocEngineX.TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p, ref eDocEngineX.TxgtHAlignment q, ref int r) {
+        public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref eDocEngineX.TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref eDocEngineX.TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref eDocEngineX.TxgtHAlignment Align, ref int TextColor) {
             // Each event copies its delegate field into a local before the null test, so a handler
             // cleared on another thread between the test and the call cannot cause a null
             // reference; the copy already taken still runs once.
@@ -119,7 +119,7 @@ namespace eDocEngineX {
             if ((onCellDrawExHandler != null)) {
                 // A handler that throws here lets the exception escape into the COM call back to
                 // the engine, since no event in this class catches anything.
-                onCellDrawExHandler(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p, ref q, ref r);
+                onCellDrawExHandler(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
             }
         }
         
@@ -127,10 +127,10 @@ namespace eDocEngineX {
         /// The first parameter is passed by reference so the handler can supply or replace the
         /// output file name; with no handler the engine gets back the string it passed in.
         /// </summary>
-        public void OnNeedFileName(ref string a, int b) {
+        public void OnNeedFileName(ref string FileName, int PageNo) {
             eDocEngineX.IgtBMPEngineXEvents_OnNeedFileNameEventHandler onNeedFileNameHandler = this.m_OnNeedFileNameDelegate;
             if ((onNeedFileNameHandler != null)) {
-                onNeedFileNameHandler(ref a, b);
+                onNeedFileNameHandler(ref FileName, PageNo);
             }
         }
         
@@ -171,10 +171,10 @@ namespace eDocEngineX {
         /// of the variable named by the first; with no handler the value stays as the engine sent
         /// it.
         /// </summary>
-        public void OnCalcVariables(string a, ref string b) {
+        public void OnCalcVariables(string Variables, ref string Value) {
             eDocEngineX.IgtBMPEngineXEvents_OnCalcVariablesEventHandler onCalcVariablesHandler = this.m_OnCalcVariablesDelegate;
             if ((onCalcVariablesHandler != null)) {
-                onCalcVariablesHandler(a, ref b);
+                onCalcVariablesHandler(Variables, ref Value);
             }
         }
         
@@ -182,10 +182,10 @@ namespace eDocEngineX {
         /// Error text is forwarded as is; with no handler the error is not reported anywhere by
         /// this class.
         /// </summary>
-        public void OnError(string a) {
+        public void OnError(string ErrorMessage) {
             eDocEngineX.IgtBMPEngineXEvents_OnErrorEventHandler onErrorHandler = this.m_OnErrorDelegate;
             if ((onErrorHandler != null)) {
-                onErrorHandler(a);
+                onErrorHandler(ErrorMessage);
             }
         }
         
@@ -193,10 +193,10 @@ namespace eDocEngineX {
         /// Only the settings object and the two flags are forwarded; since none are by reference,
         /// nothing set here flows back through the parameters themselves.
         /// </summary>
-        public void OnEMail(eDocEngineX.gtEMailSettingsX a, bool b, bool c) {
+        public void OnEMail(eDocEngineX.gtEMailSettingsX EMailInfo, bool Continue, bool CancelMail) {
             eDocEngineX.IgtBMPEngineXEvents_OnEMailEventHandler onEMailHandler = this.m_OnEMailDelegate;
             if ((onEMailHandler != null)) {
-                onEMailHandler(a, b, c);
+                onEMailHandler(EMailInfo, Continue, CancelMail);
             }
         }
         
@@ -204,20 +204,20 @@ namespace eDocEngineX {
         /// Same by-reference contract as OnCellDrawEx, for the shorter form of the event; both may
         /// have separate handlers set at once.
         /// </summary>
-        public void OnCellDraw(int a, int b, ref int c, ref eDocEngineX.TxgtPenStyle d, ref int e, ref int f, ref eDocEngineX.TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p) {
+        public void OnCellDraw(int Row, int Column, ref int PenColor, ref eDocEngineX.TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref eDocEngineX.TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom) {
             eDocEngineX.IgtBMPEngineXEvents_OnCellDrawEventHandler onCellDrawHandler = this.m_OnCellDrawDelegate;
             if ((onCellDrawHandler != null)) {
-                onCellDrawHandler(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
+                onCellDrawHandler(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
             }
         }
         
         /// <summary>
         /// Status identifier and text are passed by value, so this event is notification only.
         /// </summary>
-        public void OnEMailStatus(eDocEngineX.TxgtIdStatus a, string b) {
+        public void OnEMailStatus(eDocEngineX.TxgtIdStatus AStatus, string AStatusText) {
             eDocEngineX.IgtBMPEngineXEvents_OnEMailStatusEventHandler onEMailStatusHandler = this.m_OnEMailStatusDelegate;
             if ((onEMailStatusHandler != null)) {
-                onEMailStatusHandler(a, b);
+                onEMailStatusHandler(AStatus, AStatusText);
             }
         }
         
@@ -242,10 +242,10 @@ namespace eDocEngineX {
             }
         }
         
-        public void OnEMailError(string a) {
+        public void OnEMailError(string ErrMsg) {
             eDocEngineX.IgtBMPEngineXEvents_OnEMailErrorEventHandler onEMailErrorHandler = this.m_OnEMailErrorDelegate;
             if ((onEMailErrorHandler != null)) {
-                onEMailErrorHandler(a);
+                onEMailErrorHandler(ErrMsg);
             }
         }
         

@@ -35,15 +35,15 @@ namespace eDocEngineX {
 
 		/// <summary>
 		/// Every ref argument is passed straight through, so whatever the handler writes to pen,
-		/// brush, font, flags, values, alignment or extraValue goes back to the component. With no
+		/// brush, font, flags, values, align or textColor goes back to the component. With no
 		/// handler, the caller keeps its own values.
 		/// </summary>
-		public void OnCellDrawEx(int row, int column, ref int penColor, ref TxgtPenStyle penStyle, ref int penWidth, ref int brushColor, ref TxgtBrushStyle brushStyle, ref IFontDisp font, ref bool flag1, ref bool flag2, ref bool flag3, ref bool flag4, ref double value1, ref double value2, ref double value3, ref double value4, ref TxgtHAlignment alignment, ref int extraValue)
+		public void OnCellDrawEx(int row, int column, ref int penColor, ref TxgtPenStyle penStyle, ref int penWidth, ref int brushColor, ref TxgtBrushStyle brushStyle, ref IFontDisp font, ref bool frameIsLeft, ref bool frameIsTop, ref bool frameIsRight, ref bool frameIsBottom, ref double frameLeft, ref double frameTop, ref double frameRight, ref double frameBottom, ref TxgtHAlignment align, ref int textColor)
 		{
 			// The field is read twice, once in the check and once in the call. If another thread
 			// clears it in between, the call throws NullReferenceException.
 			if (m_OnCellDrawExDelegate != null) 
-				m_OnCellDrawExDelegate(row, column, ref penColor, ref penStyle, ref penWidth, ref brushColor, ref brushStyle, ref font, ref flag1, ref flag2, ref flag3, ref flag4, ref value1, ref value2, ref value3, ref value4, ref alignment, ref extraValue);	
+				m_OnCellDrawExDelegate(row, column, ref penColor, ref penStyle, ref penWidth, ref brushColor, ref brushStyle, ref font, ref frameIsLeft, ref frameIsTop, ref frameIsRight, ref frameIsBottom, ref frameLeft, ref frameTop, ref frameRight, ref frameBottom, ref align, ref textColor);	
  		}
 		public void OnAfterEndPage()
 		{
@@ -86,42 +86,42 @@ namespace eDocEngineX {
 				m_OnBeforeBeginDocDelegate();
  		}
 		/// <summary>
-		/// The handler supplies the value by assigning variableValue. Without a handler the value
+		/// The handler supplies the value by assigning value. Without a handler the value
 		/// the component passed in is returned unchanged.
 		/// </summary>
-		public void OnCalcVariables(string variableName, ref string variableValue)
+		public void OnCalcVariables(string variables, ref string value)
 		{
 			if (m_OnCalcVariablesDelegate != null) 
-				m_OnCalcVariablesDelegate(variableName, ref variableValue);	
+				m_OnCalcVariablesDelegate(variables, ref value);	
  		}
-		public void OnError(string errorMessage)
+		public void OnError(string msg)
 		{
 			if (m_OnErrorDelegate != null) 
-				m_OnErrorDelegate(errorMessage);	
+				m_OnErrorDelegate(msg);	
  		}
 		/// <summary>
-		/// Same pass-through as OnCellDrawEx, but without alignment and extraValue. It uses its own
+		/// Same pass-through as OnCellDrawEx, but without align and textColor. It uses its own
 		/// delegate field, so a handler registered for one of the two events is not called for the
 		/// other.
 		/// </summary>
-		public void OnCellDraw(int row, int column, ref int penColor, ref TxgtPenStyle penStyle, ref int penWidth, ref int brushColor, ref TxgtBrushStyle brushStyle, ref IFontDisp font, ref bool flag1, ref bool flag2, ref bool flag3, ref bool flag4, ref double value1, ref double value2, ref double value3, ref double value4)
+		public void OnCellDraw(int row, int column, ref int penColor, ref TxgtPenStyle penStyle, ref int penWidth, ref int brushColor, ref TxgtBrushStyle brushStyle, ref IFontDisp font, ref bool frameIsLeft, ref bool frameIsTop, ref bool frameIsRight, ref bool frameIsBottom, ref double frameLeft, ref double frameTop, ref double frameRight, ref double frameBottom)
 		{
 			if (m_OnCellDrawDelegate != null) 
-				m_OnCellDrawDelegate(row, column, ref penColor, ref penStyle, ref penWidth, ref brushColor, ref brushStyle, ref font, ref flag1, ref flag2, ref flag3, ref flag4, ref value1, ref value2, ref value3, ref value4);	
+				m_OnCellDrawDelegate(row, column, ref penColor, ref penStyle, ref penWidth, ref brushColor, ref brushStyle, ref font, ref frameIsLeft, ref frameIsTop, ref frameIsRight, ref frameIsBottom, ref frameLeft, ref frameTop, ref frameRight, ref frameBottom);	
  		}
 		/// <summary>
-		/// The settings object and both flags are ref, so the handler can change them before they
+		/// The eMailInfo object and both flags are ref, so the handler can change them before they
 		/// return to the component.
 		/// </summary>
-		public void OnEMail(ref gtEMailSettingsX settings, ref bool flag1, ref bool flag2)
+		public void OnEMail(ref gtEMailSettingsX eMailInfo, ref bool @continue, ref bool cancelEmail)
 		{
 			if (m_OnEMailDelegate != null) 
-				m_OnEMailDelegate(ref settings, ref flag1, ref flag2);	
+				m_OnEMailDelegate(ref eMailInfo, ref @continue, ref cancelEmail);	
  		}
-		public void OnEMailStatus(TxgtIdStatus status, string statusText)
+		public void OnEMailStatus(TxgtIdStatus aStatus, string aStatusText)
 		{
 			if (m_OnEMailStatusDelegate != null) 
-				m_OnEMailStatusDelegate(status, statusText);	
+				m_OnEMailStatusDelegate(aStatus, aStatusText);	
  		}
 		public void OnEMailSuccess()
 		{
@@ -138,10 +138,10 @@ namespace eDocEngineX {
 			if (m_OnEMailConnectedDelegate != null) 
 				m_OnEMailConnectedDelegate();
  		}
-		public void OnEMailError(string errorMessage)
+		public void OnEMailError(string errMsg)
 		{
 			if (m_OnEMailErrorDelegate != null) 
-				m_OnEMailErrorDelegate(errorMessage);	
+				m_OnEMailErrorDelegate(errMsg);	
  		}
 
 		/// <summary>

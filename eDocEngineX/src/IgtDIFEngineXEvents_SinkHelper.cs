@@ -44,26 +44,26 @@ namespace eDocEngineX
     }
 
     public IgtDIFEngineXEvents_OnCellDrawExEventHandler m_OnCellDrawExDelegate;
-    public void OnCellDrawEx(int tab, int seg, ref int BackColor,
-      ref TxgtPenStyle PS, ref int PSWidth, ref int PSColor,
-      ref TxgtBrushStyle BS, ref stdole.IFontDisp Font, ref bool Wrap,
-      ref bool Italic, ref bool Underline, ref bool Strikethrough,
-      ref double BorderLeft, ref double BorderTop,
-      ref double BorderRight, ref double BorderBottom,
-      ref TxgtHAlignment HAlign, ref int WrapLine)
+    public void OnCellDrawEx(int Row, int Column, ref int PenColor,
+      ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor,
+      ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft,
+      ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom,
+      ref double FrameLeft, ref double FrameTop,
+      ref double FrameRight, ref double FrameBottom,
+      ref TxgtHAlignment Align, ref int TextColor)
     {
       if (this.m_OnCellDrawExDelegate != null)
       {
         // The ref parameters are passed through rather than copied, so a handler that changes
-        // colour, pen, brush, font, wrap, style flags, borders, alignment or WrapLine changes what
+        // colour, pen, brush, font, wrap, style flags, borders, alignment or TextColor changes what
         // the engine uses to draw this cell.
-        m_OnCellDrawExDelegate(tab, seg, ref BackColor,
-          ref PS, ref PSWidth, ref PSColor,
-          ref BS, ref Font, ref Wrap, ref Italic,
-          ref Underline, ref Strikethrough,
-          ref BorderLeft, ref BorderTop,
-          ref BorderRight, ref BorderBottom,
-          ref HAlign, ref WrapLine);
+        m_OnCellDrawExDelegate(Row, Column, ref PenColor,
+          ref PenStyle, ref PenWidth, ref BrushColor,
+          ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop,
+          ref FrameIsRight, ref FrameIsBottom,
+          ref FrameLeft, ref FrameTop,
+          ref FrameRight, ref FrameBottom,
+          ref Align, ref TextColor);
         return;
       }
 
@@ -159,11 +159,11 @@ namespace eDocEngineX
     /// Value is ref: a handler that assigns it supplies the variable's result to the engine; with
     /// no handler attached, Value comes back unchanged.
     /// </summary>
-    public void OnCalcVariables(string VariableName, ref string Value)
+    public void OnCalcVariables(string Variables, ref string Value)
     {
       if (this.m_OnCalcVariablesDelegate != null)
       {
-        m_OnCalcVariablesDelegate(VariableName, ref Value);
+        m_OnCalcVariablesDelegate(Variables, ref Value);
         return;
       }
 
@@ -174,11 +174,11 @@ namespace eDocEngineX
     /// Errors are only reported through this event; with no handler attached the message is dropped
     /// without any exception on the .NET side.
     /// </summary>
-    public void OnError(string Value)
+    public void OnError(string Msg)
     {
       if (this.m_OnErrorDelegate != null)
       {
-        m_OnErrorDelegate(Value);
+        m_OnErrorDelegate(Msg);
         return;
       }
 
@@ -189,20 +189,20 @@ namespace eDocEngineX
     /// Same as OnCellDrawEx without HAlign and WrapLine; the two events have separate handlers, so
     /// attaching one does not cover the other.
     /// </summary>
-    public void OnCellDraw(int tab, int seg, ref int BackColor,
-      ref TxgtPenStyle PS, ref int PSWidth, ref int PSColor,
-      ref TxgtBrushStyle BS, ref stdole.IFontDisp Font,
-      ref bool Wrap, ref bool Italic,
-      ref bool Underline, ref bool Strikethrough,
-      ref double BorderLeft, ref double BorderTop,
-      ref double BorderRight, ref double BorderBottom)
+    public void OnCellDraw(int Row, int Column, ref int PenColor,
+      ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor,
+      ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font,
+      ref bool FrameIsLeft, ref bool FrameIsTop,
+      ref bool FrameIsRight, ref bool FrameIsBottom,
+      ref double FrameLeft, ref double FrameTop,
+      ref double FrameRight, ref double FrameBottom)
     {
       if (this.m_OnCellDrawDelegate != null)
       {
-        m_OnCellDrawDelegate(tab, seg, ref BackColor, ref PS,
-          ref PSWidth, ref PSColor, ref BS, ref Font,
-          ref Wrap, ref Italic, ref Underline, ref Strikethrough,
-          ref BorderLeft, ref BorderTop, ref BorderRight, ref BorderBottom);
+        m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle,
+          ref PenWidth, ref BrushColor, ref BrushStyle, ref Font,
+          ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom,
+          ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
         return;
       }
 
@@ -210,15 +210,15 @@ namespace eDocEngineX
 
     public IgtDIFEngineXEvents_OnEMailEventHandler m_OnEMailDelegate;
     /// <summary>
-    /// A handler can change Settings, set Cancel or set AllowMultipleFilesPerMail, and the engine
+    /// A handler can change EMailInfo, set Continue or set CancelEmail, and the engine
     /// sees the new values; with no handler all three come back as the engine sent them.
     /// </summary>
-    public void OnEMail(ref gtEMailSettingsX Settings, ref bool Cancel,
-      ref bool AllowMultipleFilesPerMail)
+    public void OnEMail(ref gtEMailSettingsX EMailInfo, ref bool Continue,
+      ref bool CancelEmail)
     {
       if (this.m_OnEMailDelegate != null)
       {
-        m_OnEMailDelegate(ref Settings, ref Cancel, ref AllowMultipleFilesPerMail);
+        m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
         return;
       }
 
@@ -226,14 +226,14 @@ namespace eDocEngineX
 
     public IgtDIFEngineXEvents_OnEMailStatusEventHandler m_OnEMailStatusDelegate;
     /// <summary>
-    /// Status and Description are passed in by value, so a handler can only observe the delivery
+    /// AStatus and AStatusText are passed in by value, so a handler can only observe the delivery
     /// progress and cannot alter it.
     /// </summary>
-    public void OnEMailStatus(TxgtIdStatus Status, string Description)
+    public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText)
     {
       if (this.m_OnEMailStatusDelegate != null)
       {
-        m_OnEMailStatusDelegate(Status, Description);
+        m_OnEMailStatusDelegate(AStatus, AStatusText);
         return;
       }
 
@@ -277,11 +277,11 @@ namespace eDocEngineX
     /// As with OnError, a delivery failure with no handler attached goes unreported on the .NET
     /// side.
     /// </summary>
-    public void OnEMailError(string Description)
+    public void OnEMailError(string ErrMsg)
     {
       if (this.m_OnEMailErrorDelegate != null)
       {
-        m_OnEMailErrorDelegate(Description);
+        m_OnEMailErrorDelegate(ErrMsg);
         return;
       }
 

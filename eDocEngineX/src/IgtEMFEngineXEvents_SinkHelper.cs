@@ -40,14 +40,14 @@ namespace eDocEngineX
         /// whatever the handler wrote. With no handler attached, every ref value comes back
         /// unchanged.
         /// </summary>
-        public void OnCellDrawEx(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p, ref TxgtHAlignment q, ref int r)
+        public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor)
         {
             if(this.m_OnCellDrawExDelegate != null)
             {
                 // A null check followed by a separate read of the field is not atomic. If another
                 // thread clears the field between the two reads, this call can throw a
                 // NullReferenceException.
-                this.m_OnCellDrawExDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p, ref q, ref r);
+                this.m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
             }
         }
 
@@ -55,11 +55,11 @@ namespace eDocEngineX
         /// The file name is passed by ref so the handler can replace it. If no handler is attached,
         /// the caller gets back the name it passed in.
         /// </summary>
-        public void OnNeedFileName(ref string a, int b)
+        public void OnNeedFileName(ref string FileName, int PageNo)
         {
             if(this.m_OnNeedFileNameDelegate != null)
             {
-                this.m_OnNeedFileNameDelegate(ref a, b);
+                this.m_OnNeedFileNameDelegate(ref FileName, PageNo);
             }
         }
 
@@ -131,19 +131,19 @@ namespace eDocEngineX
         /// Only b is passed by ref, so only b can carry a value back to the caller; a is input
         /// only. With no handler attached, b comes back exactly as it was passed in.
         /// </summary>
-        public void OnCalcVariables(string a, ref string b)
+        public void OnCalcVariables(string Variables, ref string Value)
         {
             if(this.m_OnCalcVariablesDelegate != null)
             {
-                this.m_OnCalcVariablesDelegate(a, ref b);
+                this.m_OnCalcVariablesDelegate(Variables, ref Value);
             }
         }
 
-        public void OnError(string a)
+        public void OnError(string ErrorMessage)
         {
             if(this.m_OnErrorDelegate != null)
             {
-                this.m_OnErrorDelegate(a);
+                this.m_OnErrorDelegate(ErrorMessage);
             }
         }
 
@@ -151,11 +151,11 @@ namespace eDocEngineX
         /// This passes the settings object, not a copy, to the handler. Any changes the handler
         /// makes to its members therefore land on that same object.
         /// </summary>
-        public void OnEMail(gtEMailSettingsX a, bool b, bool c)
+        public void OnEMail(gtEMailSettingsX EMailInfo, bool Continue, bool CancelMail)
         {
             if(this.m_OnEMailDelegate != null)
             {
-                this.m_OnEMailDelegate(a, b, c);
+                this.m_OnEMailDelegate(EMailInfo, Continue, CancelMail);
             }
         }
 
@@ -163,19 +163,19 @@ namespace eDocEngineX
         /// This has the same ref contract as OnCellDrawEx, but without the last two parameters (q
         /// and r). A handler that needs those values must be attached to OnCellDrawEx instead.
         /// </summary>
-        public void OnCellDraw(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p)
+        public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom)
         {
             if(this.m_OnCellDrawDelegate != null)
             {
-                this.m_OnCellDrawDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
+                this.m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
             }
         }
 
-        public void OnEMailStatus(TxgtIdStatus a, string b)
+        public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText)
         {
             if(this.m_OnEMailStatusDelegate != null)
             {
-                this.m_OnEMailStatusDelegate(a, b);
+                this.m_OnEMailStatusDelegate(AStatus, AStatusText);
             }
         }
 
@@ -203,11 +203,11 @@ namespace eDocEngineX
             }
         }
 
-        public void OnEMailError(string a)
+        public void OnEMailError(string ErrMsg)
         {
             if(this.m_OnEMailErrorDelegate != null)
             {
-                this.m_OnEMailErrorDelegate(a);
+                this.m_OnEMailErrorDelegate(ErrMsg);
             }
         }
 

@@ -55,13 +55,13 @@ namespace eDocEngineX {
         /// </summary>
         public int m_dwCookie;
         
-        public void OnCellDrawEx(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p, ref TxgtHAlignment q, ref int r) {
+        public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor) {
             // With no handler assigned the event returns at once and the engine keeps its own ref
             // values.
             if ((this.m_OnCellDrawExDelegate != null)) {
                 // Every by-reference argument is passed through, so values a handler changes (pen,
                 // brush, font, flags, margins, alignment) are what the engine gets back.
-                this.m_OnCellDrawExDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p, ref q, ref r);
+                this.m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
             }
         }
         
@@ -116,21 +116,21 @@ namespace eDocEngineX {
         /// <summary>
         /// The handler may set b; if it does not, the engine gets b back as it came in.
         /// </summary>
-        public void OnCalcVariables(string a, ref string b) {
+        public void OnCalcVariables(string Variables, ref string Value) {
             if ((this.m_OnCalcVariablesDelegate != null)) {
-                this.m_OnCalcVariablesDelegate(a, ref b);
+                this.m_OnCalcVariablesDelegate(Variables, ref Value);
             }
         }
         
-        public void OnErrorMessage(string a) {
+        public void OnErrorMessage(string Msg) {
             if ((this.m_OnErrorMessageDelegate != null)) {
-                this.m_OnErrorMessageDelegate(a);
+                this.m_OnErrorMessageDelegate(Msg);
             }
         }
         
-        public void OnCellDraw(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p) {
+        public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom) {
             if ((this.m_OnCellDrawDelegate != null)) {
-                this.m_OnCellDrawDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
+                this.m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
             }
         }
         
@@ -138,18 +138,18 @@ namespace eDocEngineX {
         /// All three arguments are by reference, so the handler can change the mail settings and
         /// both flags before the engine goes on.
         /// </summary>
-        public void OnEMail(ref gtEMailSettingsX a, ref bool b, ref bool c) {
+        public void OnEMail(ref gtEMailSettingsX EMailInfo, ref bool Continue, ref bool CancelEmail) {
             if ((this.m_OnEMailDelegate != null)) {
-                this.m_OnEMailDelegate(ref a, ref b, ref c);
+                this.m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
             }
         }
         
         /// <summary>
         /// Status notices are passed on as they arrive, and nothing is returned to the engine.
         /// </summary>
-        public void OnEMailStatus(TxgtIdStatus a, string b) {
+        public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText) {
             if ((this.m_OnEMailStatusDelegate != null)) {
-                this.m_OnEMailStatusDelegate(a, b);
+                this.m_OnEMailStatusDelegate(AStatus, AStatusText);
             }
         }
         
@@ -171,9 +171,9 @@ namespace eDocEngineX {
             }
         }
         
-        public void OnEMailError(string a) {
+        public void OnEMailError(string ErrMsg) {
             if ((this.m_OnEMailErrorDelegate != null)) {
-                this.m_OnEMailErrorDelegate(a);
+                this.m_OnEMailErrorDelegate(ErrMsg);
             }
         }
         
@@ -181,9 +181,9 @@ namespace eDocEngineX {
         /// The name the handler writes into a is what the engine receives back; b is passed in
         /// only.
         /// </summary>
-        public void OnNeedSheetName(ref string a, int b) {
+        public void OnNeedSheetName(ref string SheetName, int SheetNo) {
             if ((this.m_OnNeedSheetNameDelegate != null)) {
-                this.m_OnNeedSheetNameDelegate(ref a, b);
+                this.m_OnNeedSheetNameDelegate(ref SheetName, SheetNo);
             }
         }
         

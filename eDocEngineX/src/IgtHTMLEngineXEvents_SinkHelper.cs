@@ -61,13 +61,13 @@ namespace eDocEngineX
             m_OnEMailErrorDelegate = null;
         }
 
-        public void OnNeedImageFileName(int Page, int Image, TxgtOutputImageFormat ImageFormat, ref string FileName, ref bool CancelOutput)
+        public void OnNeedImageFileName(int ImageWidthPixels, int ImageHeightPixels, TxgtOutputImageFormat ImageFormat, ref string FileName, ref bool CreateNewImage)
         {
             if (m_OnNeedImageFileNameDelegate != null)
             {
-                // FileName and CancelOutput are ref, so any value the handler writes goes back to
+                // FileName and CreateNewImage are ref, so any value the handler writes goes back to
                 // the engine. With no handler, both stay as the engine passed them.
-                m_OnNeedImageFileNameDelegate(Page, Image, ImageFormat, ref FileName, ref CancelOutput);
+                m_OnNeedImageFileNameDelegate(ImageWidthPixels, ImageHeightPixels, ImageFormat, ref FileName, ref CreateNewImage);
                 return;
             }
         }
@@ -77,11 +77,11 @@ namespace eDocEngineX
         /// line, background, font, spacing, rotation, alignment and text colour. With no handler,
         /// the engine's own values pass back unchanged.
         /// </summary>
-        public void OnCellDrawEx(int Row, int Column, ref int CellWidth, ref TxgtPenStyle LeftLine, ref int LeftLineColor, ref int LeftLineWidth, ref TxgtBrushStyle BackGround, ref stdole.IFontDisp Font, ref bool Bold, ref bool Italic, ref bool Underline, ref bool StrikeOut, ref double Indent, ref double HorizontalSpace, ref double VerticalSpace, ref double Rotation, ref TxgtHAlignment HorzAlignment, ref int TextColor)
+        public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor)
         {
             if (m_OnCellDrawExDelegate != null)
             {
-                m_OnCellDrawExDelegate(Row, Column, ref CellWidth, ref LeftLine, ref LeftLineColor, ref LeftLineWidth, ref BackGround, ref Font, ref Bold, ref Italic, ref Underline, ref StrikeOut, ref Indent, ref HorizontalSpace, ref VerticalSpace, ref Rotation, ref HorzAlignment, ref TextColor);
+                m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
                 return;
             }
         }
@@ -159,65 +159,65 @@ namespace eDocEngineX
         }
 
         /// <summary>
-        /// TagValue is ref, so the handler supplies the value for the named Tag. With no handler,
-        /// TagValue returns as the engine sent it.
+        /// Value is ref, so the handler supplies the value for the variable named in Variables. With no handler,
+        /// Value returns as the engine sent it.
         /// </summary>
-        public void OnCalcVariables(string Tag, ref string TagValue)
+        public void OnCalcVariables(string Variables, ref string Value)
         {
             if (m_OnCalcVariablesDelegate != null)
             {
                 // The handler field is read twice, once for the test and once for the call. If
                 // another thread clears it in between, this call throws; copying it to a local
                 // first would keep the test and the call on the same delegate.
-                m_OnCalcVariablesDelegate(Tag, ref TagValue);
+                m_OnCalcVariablesDelegate(Variables, ref Value);
                 return;
             }
         }
 
-        public void OnError(string ErrorStr)
+        public void OnError(string Msg)
         {
             if (m_OnErrorDelegate != null)
             {
-                m_OnErrorDelegate(ErrorStr);
+                m_OnErrorDelegate(Msg);
                 return;
             }
         }
 
         /// <summary>
-        /// This is the same as OnCellDrawEx without HorzAlignment and TextColor, and it goes to its
+        /// This is the same as OnCellDrawEx without Align and TextColor, and it goes to its
         /// own separate handler field.
         /// </summary>
-        public void OnCellDraw(int Row, int Column, ref int CellWidth, ref TxgtPenStyle LeftLine, ref int LeftLineColor, ref int LeftLineWidth, ref TxgtBrushStyle BackGround, ref stdole.IFontDisp Font, ref bool Bold, ref bool Italic, ref bool Underline, ref bool StrikeOut, ref double Indent, ref double HorizontalSpace, ref double VerticalSpace, ref double Rotation)
+        public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom)
         {
             if (m_OnCellDrawDelegate != null)
             {
-                m_OnCellDrawDelegate(Row, Column, ref CellWidth, ref LeftLine, ref LeftLineColor, ref LeftLineWidth, ref BackGround, ref Font, ref Bold, ref Italic, ref Underline, ref StrikeOut, ref Indent, ref HorizontalSpace, ref VerticalSpace, ref Rotation);
+                m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
                 return;
             }
         }
 
         /// <summary>
         /// All three arguments are ref, so the handler can change the mail settings object, choose
-        /// whether the file is attached through SendFile, and cancel through DoCancel.
+        /// whether the file is attached through Continue, and cancel through CancelEmail.
         /// </summary>
-        public void OnEMail(ref gtEMailSettingsX Mail, ref bool SendFile, ref bool DoCancel)
+        public void OnEMail(ref gtEMailSettingsX EMailInfo, ref bool Continue, ref bool CancelEmail)
         {
             if (m_OnEMailDelegate != null)
             {
-                m_OnEMailDelegate(ref Mail, ref SendFile, ref DoCancel);
+                m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
                 return;
             }
         }
 
         /// <summary>
-        /// StatusCode and StatusStr are passed by value, so this event only reports progress and
+        /// AStatus and AStatusText are passed by value, so this event only reports progress and
         /// sends nothing back to the engine.
         /// </summary>
-        public void OnEMailStatus(TxgtIdStatus StatusCode, string StatusStr)
+        public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText)
         {
             if (m_OnEMailStatusDelegate != null)
             {
-                m_OnEMailStatusDelegate(StatusCode, StatusStr);
+                m_OnEMailStatusDelegate(AStatus, AStatusText);
                 return;
             }
         }
@@ -249,11 +249,11 @@ namespace eDocEngineX
             }
         }
 
-        public void OnEMailError(string ErrorStr)
+        public void OnEMailError(string ErrMsg)
         {
             if (m_OnEMailErrorDelegate != null)
             {
-                m_OnEMailErrorDelegate(ErrorStr);
+                m_OnEMailErrorDelegate(ErrMsg);
                 return;
             }
         }

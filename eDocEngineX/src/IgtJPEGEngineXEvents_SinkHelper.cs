@@ -41,25 +41,25 @@ namespace eDocEngineX
         /// </summary>
         public int m_dwCookie;
 
-        public void OnCellDrawEx(int ColNum, int RowNum, ref int FillColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int PenColor, ref TxgtBrushStyle HAlignment, ref stdole.IFontDisp Font, ref bool Shaded, ref bool Bordered, ref bool Underline, ref bool StrikeOut, ref double Offset, ref double Width, ref double Height, ref double Rotation, ref TxgtHAlignment Alignment, ref int CellSpecialMethod)
+        public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor)
         {
             if (m_OnCellDrawExDelegate != null)
             {
                 // Every ref argument is passed straight through, so whatever the handler assigns
                 // to fill, pen, font, size, rotation or alignment is what goes back to the caller
                 // for this cell; with no handler the values return as they arrived.
-                m_OnCellDrawExDelegate(ColNum, RowNum, ref FillColor, ref PenStyle, ref PenWidth, ref PenColor, ref HAlignment, ref Font, ref Shaded, ref Bordered, ref Underline, ref StrikeOut, ref Offset, ref Width, ref Height, ref Rotation, ref Alignment, ref CellSpecialMethod);
+                m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
                 return;
             }
         }
 
-        public void OnNeedFileName(ref string FileName, int Mode)
+        public void OnNeedFileName(ref string FileName, int PageNo)
         {
             if (m_OnNeedFileNameDelegate != null)
             {
                 // The handler may replace FileName through the ref argument; with no handler the
                 // caller gets back the name it passed in.
-                m_OnNeedFileNameDelegate(ref FileName, Mode);
+                m_OnNeedFileNameDelegate(ref FileName, PageNo);
                 return;
             }
         }
@@ -136,13 +136,13 @@ namespace eDocEngineX
             }
         }
 
-        public void OnCalcVariables(string Name, ref string Value)
+        public void OnCalcVariables(string Variables, ref string Value)
         {
             if (m_OnCalcVariablesDelegate != null)
             {
-                // Value is ref, so the handler supplies the result for the variable called Name;
+                // Value is ref, so the handler supplies the result for the variable named in Variables;
                 // with no handler Value comes back unchanged.
-                m_OnCalcVariablesDelegate(Name, ref Value);
+                m_OnCalcVariablesDelegate(Variables, ref Value);
                 return;
             }
         }
@@ -156,32 +156,32 @@ namespace eDocEngineX
             }
         }
 
-        public void OnEMail(gtEMailSettingsX EMailSettings, bool IsPDF, bool IsFax)
+        public void OnEMail(gtEMailSettingsX EMailInfo, bool Continue, bool CancelMail)
         {
             if (m_OnEMailDelegate != null)
             {
                 // The settings object is handed to the handler as it was received, so the handler
                 // works with the same instance the caller passed.
-                m_OnEMailDelegate(EMailSettings, IsPDF, IsFax);
+                m_OnEMailDelegate(EMailInfo, Continue, CancelMail);
                 return;
             }
         }
 
-        public void OnCellDraw(int ColNum, int RowNum, ref int FillColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int PenColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool Shaded, ref bool Bordered, ref bool Underline, ref bool StrikeOut, ref double Offset, ref double Width, ref double Height, ref double Rotation)
+        public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom)
         {
             if (m_OnCellDrawDelegate != null)
             {
                 // Same pass-through as the extended cell call, without the Align and TextColor arguments.
-                m_OnCellDrawDelegate(ColNum, RowNum, ref FillColor, ref PenStyle, ref PenWidth, ref PenColor, ref BrushStyle, ref Font, ref Shaded, ref Bordered, ref Underline, ref StrikeOut, ref Offset, ref Width, ref Height, ref Rotation);
+                m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
                 return;
             }
         }
 
-        public void OnEMailStatus(TxgtIdStatus Status, string Description)
+        public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText)
         {
             if (m_OnEMailStatusDelegate != null)
             {
-                m_OnEMailStatusDelegate(Status, Description);
+                m_OnEMailStatusDelegate(AStatus, AStatusText);
                 return;
             }
         }
@@ -213,11 +213,11 @@ namespace eDocEngineX
             }
         }
 
-        public void OnEMailError(string ErrorMessage)
+        public void OnEMailError(string ErrMsg)
         {
             if (m_OnEMailErrorDelegate != null)
             {
-                m_OnEMailErrorDelegate(ErrorMessage);
+                m_OnEMailErrorDelegate(ErrMsg);
                 return;
             }
         }

@@ -81,17 +81,17 @@ namespace eDocEngineX
         }
 
         /// <summary>
-        /// Same as OnCellDraw, plus HorzAlign and CellForeColor. Every ref argument a handler
+        /// Same as OnCellDraw, plus Align and TextColor. Every ref argument a handler
         /// changes is passed back to the component, so a handler can restyle or reposition the
         /// cell. With no handler, the component's values are left as they were.
         /// </summary>
-        public void OnCellDrawEx(int RowIdx, int ColIdx, ref int CellBackColor, ref TxgtPenStyle LeftBorderStyle, ref int LeftBorderColor, ref int LeftBorderWidth, ref TxgtBrushStyle BackPattern, ref stdole.IFontDisp CellFont, ref bool bTransparent, ref bool bWrap, ref bool bWrapForm, ref bool Selected, ref double X, ref double Y, ref double W, ref double H, ref TxgtHAlignment HorzAlign, ref int CellForeColor)
+        public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor)
         {
             // The null check runs before each call because COM may raise an event that nobody
             // subscribed to. Invoking a null delegate would throw back into the component.
             if ((this.m_OnCellDrawExDelegate != null))
             {
-                this.m_OnCellDrawExDelegate(RowIdx, ColIdx, ref CellBackColor, ref LeftBorderStyle, ref LeftBorderColor, ref LeftBorderWidth, ref BackPattern, ref CellFont, ref bTransparent, ref bWrap, ref bWrapForm, ref Selected, ref X, ref Y, ref W, ref H, ref HorzAlign, ref CellForeColor);
+                this.m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
             }
         }
 
@@ -160,14 +160,14 @@ namespace eDocEngineX
         }
 
         /// <summary>
-        /// Value is ref so a handler can supply the value of the variable Name. If no handler is
+        /// Value is ref so a handler can supply the value of the variable named in Variables. If no handler is
         /// set, Value keeps whatever the component passed in.
         /// </summary>
-        public void OnCalcVariables(string Name, ref string Value)
+        public void OnCalcVariables(string Variables, ref string Value)
         {
             if ((this.m_OnCalcVariablesDelegate != null))
             {
-                this.m_OnCalcVariablesDelegate(Name, ref Value);
+                this.m_OnCalcVariablesDelegate(Variables, ref Value);
             }
         }
 
@@ -175,49 +175,49 @@ namespace eDocEngineX
         /// The description is passed through unchanged. An error with no handler is dropped
         /// silently here.
         /// </summary>
-        public void OnError(string Desc)
+        public void OnError(string Msg)
         {
             if ((this.m_OnErrorDelegate != null))
             {
-                this.m_OnErrorDelegate(Desc);
+                this.m_OnErrorDelegate(Msg);
             }
         }
 
         /// <summary>
-        /// Per-cell drawing hook. RowIdx and ColIdx are by value and only identify the cell. The
+        /// Per-cell drawing hook. Row and Column are by value and only identify the cell. The
         /// colour, border, pattern, font, wrap, selection and X/Y/W/H geometry values are ref and
         /// can be changed before drawing.
         /// </summary>
-        public void OnCellDraw(int RowIdx, int ColIdx, ref int CellBackColor, ref TxgtPenStyle LeftBorderStyle, ref int LeftBorderColor, ref int LeftBorderWidth, ref TxgtBrushStyle BackPattern, ref stdole.IFontDisp CellFont, ref bool bTransparent, ref bool bWrap, ref bool bWrapForm, ref bool Selected, ref double X, ref double Y, ref double W, ref double H)
+        public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom)
         {
             if ((this.m_OnCellDrawDelegate != null))
             {
-                this.m_OnCellDrawDelegate(RowIdx, ColIdx, ref CellBackColor, ref LeftBorderStyle, ref LeftBorderColor, ref LeftBorderWidth, ref BackPattern, ref CellFont, ref bTransparent, ref bWrap, ref bWrapForm, ref Selected, ref X, ref Y, ref W, ref H);
+                this.m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
             }
         }
 
         /// <summary>
-        /// Raised before an email is sent. The handler can edit EMailSettingsX, and it can set
-        /// Cancel or CancelAll to stop sending. Without a handler, both flags keep their incoming
+        /// Raised before an email is sent. The handler can edit EMailInfo, and it can set
+        /// Continue or CancelEmail to stop sending. Without a handler, both flags keep their incoming
         /// values.
         /// </summary>
-        public void OnEMail(ref gtEMailSettingsX EMailSettingsX, ref bool Cancel, ref bool CancelAll)
+        public void OnEMail(ref gtEMailSettingsX EMailInfo, ref bool Continue, ref bool CancelEmail)
         {
             if ((this.m_OnEMailDelegate != null))
             {
-                this.m_OnEMailDelegate(ref EMailSettingsX, ref Cancel, ref CancelAll);
+                this.m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
             }
         }
 
         /// <summary>
-        /// Progress notification only. lStatus and sMessage are by value, so nothing the handler
+        /// Progress notification only. AStatus and AStatusText are by value, so nothing the handler
         /// does reaches the component.
         /// </summary>
-        public void OnEMailStatus(TxgtIdStatus lStatus, string sMessage)
+        public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText)
         {
             if ((this.m_OnEMailStatusDelegate != null))
             {
-                this.m_OnEMailStatusDelegate(lStatus, sMessage);
+                this.m_OnEMailStatusDelegate(AStatus, AStatusText);
             }
         }
 
@@ -249,11 +249,11 @@ namespace eDocEngineX
         /// Same as OnError, but for the email connection. Without a handler the description is
         /// discarded.
         /// </summary>
-        public void OnEMailError(string Desc)
+        public void OnEMailError(string ErrMsg)
         {
             if ((this.m_OnEMailErrorDelegate != null))
             {
-                this.m_OnEMailErrorDelegate(Desc);
+                this.m_OnEMailErrorDelegate(ErrMsg);
             }
         }
     }

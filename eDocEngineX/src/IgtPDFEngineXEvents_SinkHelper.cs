@@ -72,13 +72,13 @@ namespace eDocEngineX
 		/// the handlers leave in them are what the engine gets back after the call. With no
 		/// handler, the engine's own values come back unchanged.
 		/// </summary>
-		public void OnCellDrawEx(Int32 x, Int32 y, ref Int32 PenColor, ref TxgtPenStyle PenStyle, ref Int32 PenWidth, ref Int32 BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp FontObj, ref Boolean Transparent, ref Boolean RTL, ref Boolean VertJustify, ref Boolean AutoFont, ref Double LineSpacing, ref Double MarginLeft, ref Double MarginRight, ref Double MarginTop, ref TxgtHAlignment Align, ref Int32 MultiLineMode)
+		public void OnCellDrawEx(Int32 Row, Int32 Column, ref Int32 PenColor, ref TxgtPenStyle PenStyle, ref Int32 PenWidth, ref Int32 BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref Boolean FrameIsLeft, ref Boolean FrameIsTop, ref Boolean FrameIsRight, ref Boolean FrameIsBottom, ref Double FrameLeft, ref Double FrameTop, ref Double FrameRight, ref Double FrameBottom, ref TxgtHAlignment Align, ref Int32 TextColor)
 		{
 			if (m_OnCellDrawExDelegate != null)
 			{
 				// The handlers run synchronously inside the engine's callback. An exception thrown
 				// here goes back across the COM boundary instead of being caught.
-				m_OnCellDrawExDelegate(x, y, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref FontObj, ref Transparent, ref RTL, ref VertJustify, ref AutoFont, ref LineSpacing, ref MarginLeft, ref MarginRight, ref MarginTop, ref Align, ref MultiLineMode);
+				m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
 				return;
 			}
 		}
@@ -156,48 +156,48 @@ namespace eDocEngineX
 		}
 
 		/// <summary>
-		/// VarValue is by ref so a handler can supply the value for VarName. With no handler,
-		/// VarValue comes back exactly as the engine sent it.
+		/// Value is by ref so a handler can supply the value for Variables. With no handler,
+		/// Value comes back exactly as the engine sent it.
 		/// </summary>
-		public void OnCalcVariables(String VarName, ref String VarValue)
+		public void OnCalcVariables(String Variables, ref String Value)
 		{
 			if (m_OnCalcVariablesDelegate != null)
 			{
-				m_OnCalcVariablesDelegate(VarName, ref VarValue);
+				m_OnCalcVariablesDelegate(Variables, ref Value);
 				return;
 			}
 		}
 
-		public void OnError(String Txt)
+		public void OnError(String Msg)
 		{
 			if (m_OnErrorDelegate != null)
 			{
-				m_OnErrorDelegate(Txt);
+				m_OnErrorDelegate(Msg);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// Same ref contract as OnCellDrawEx, but without the Align and MultiLineMode arguments.
+		/// Same ref contract as OnCellDrawEx, but without the Align and TextColor arguments.
 		/// </summary>
-		public void OnCellDraw(Int32 x, Int32 y, ref Int32 PenColor, ref TxgtPenStyle PenStyle, ref Int32 PenWidth, ref Int32 BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp FontObj, ref Boolean Transparent, ref Boolean RTL, ref Boolean VertJustify, ref Boolean AutoFont, ref Double LineSpacing, ref Double MarginLeft, ref Double MarginRight, ref Double MarginTop)
+		public void OnCellDraw(Int32 Row, Int32 Column, ref Int32 PenColor, ref TxgtPenStyle PenStyle, ref Int32 PenWidth, ref Int32 BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref Boolean FrameIsLeft, ref Boolean FrameIsTop, ref Boolean FrameIsRight, ref Boolean FrameIsBottom, ref Double FrameLeft, ref Double FrameTop, ref Double FrameRight, ref Double FrameBottom)
 		{
 			if (m_OnCellDrawDelegate != null)
 			{
-				m_OnCellDrawDelegate(x, y, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref FontObj, ref Transparent, ref RTL, ref VertJustify, ref AutoFont, ref LineSpacing, ref MarginLeft, ref MarginRight, ref MarginTop);
+				m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// aSettings, EarlyConnect and NoDetach are by ref, so handlers can change the e-mail
+		/// EMailInfo, Continue and CancelEmail are by ref, so handlers can change the e-mail
 		/// settings and connection flags before the engine acts on them.
 		/// </summary>
-		public void OnEMail(ref gtEMailSettingsX aSettings, ref Boolean EarlyConnect, ref Boolean NoDetach)
+		public void OnEMail(ref gtEMailSettingsX EMailInfo, ref Boolean Continue, ref Boolean CancelEmail)
 		{
 			if (m_OnEMailDelegate != null)
 			{
-				m_OnEMailDelegate(ref aSettings, ref EarlyConnect, ref NoDetach);
+				m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
 				return;
 			}
 		}
@@ -205,11 +205,11 @@ namespace eDocEngineX
 		/// <summary>
 		/// Status updates are only passed on. Nothing is returned to the engine here.
 		/// </summary>
-		public void OnEMailStatus(TxgtIdStatus aStatus, String aDescription)
+		public void OnEMailStatus(TxgtIdStatus aStatus, String AStatusText)
 		{
 			if (m_OnEMailStatusDelegate != null)
 			{
-				m_OnEMailStatusDelegate(aStatus, aDescription);
+				m_OnEMailStatusDelegate(aStatus, AStatusText);
 				return;
 			}
 		}
@@ -241,11 +241,11 @@ namespace eDocEngineX
 			}
 		}
 
-		public void OnEMailError(String Txt)
+		public void OnEMailError(String ErrMsg)
 		{
 			if (m_OnEMailErrorDelegate != null)
 			{
-				m_OnEMailErrorDelegate(Txt);
+				m_OnEMailErrorDelegate(ErrMsg);
 				return;
 			}
 		}

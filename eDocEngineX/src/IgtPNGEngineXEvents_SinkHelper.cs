@@ -21,29 +21,29 @@ namespace eDocEngineX
 		/// by ref so a handler can change them.
 		/// </summary>
 		public IgtPNGEngineXEvents_OnCellDrawExEventHandler m_OnCellDrawExDelegate;
-		public void OnCellDrawEx(int Value1,
-			int Value2,
-			ref int Value3,
-			ref TxgtPenStyle Value4,
-			ref int Value5,
-			ref int Value6,
-			ref TxgtBrushStyle Value7,
-			ref stdole.IFontDisp Value8,
-			ref bool Value9,
-			ref bool Value10,
-			ref bool Value11,
-			ref bool Value12,
-			ref double Value13,
-			ref double Value14,
-			ref double Value15,
-			ref double Value16,
-			ref TxgtHAlignment Value17,
-			ref int Value18)
+		public void OnCellDrawEx(int Row,
+			int Column,
+			ref int PenColor,
+			ref TxgtPenStyle PenStyle,
+			ref int PenWidth,
+			ref int BrushColor,
+			ref TxgtBrushStyle BrushStyle,
+			ref stdole.IFontDisp Font,
+			ref bool FrameIsLeft,
+			ref bool FrameIsTop,
+			ref bool FrameIsRight,
+			ref bool FrameIsBottom,
+			ref double FrameLeft,
+			ref double FrameTop,
+			ref double FrameRight,
+			ref double FrameBottom,
+			ref TxgtHAlignment Align,
+			ref int TextColor)
 		{
 			// With no handler the ref arguments are left unchanged, so the engine gets back
 			// exactly what it sent and draws the cell with its own settings.
 			if (m_OnCellDrawExDelegate != null)
-			m_OnCellDrawExDelegate(Value1,Value2,ref Value3,ref Value4,ref Value5,ref Value6,ref Value7,ref Value8,ref Value9,ref Value10,ref Value11,ref Value12,ref Value13,ref Value14,ref Value15,ref Value16,ref Value17,ref Value18);
+			m_OnCellDrawExDelegate(Row,Column,ref PenColor,ref PenStyle,ref PenWidth,ref BrushColor,ref BrushStyle,ref Font,ref FrameIsLeft,ref FrameIsTop,ref FrameIsRight,ref FrameIsBottom,ref FrameLeft,ref FrameTop,ref FrameRight,ref FrameBottom,ref Align,ref TextColor);
 			
 		}
 
@@ -113,12 +113,12 @@ namespace eDocEngineX
 
 		public IgtPNGEngineXEvents_OnCalcVariablesEventHandler m_OnCalcVariablesDelegate;
 		/// <summary>
-		/// A handler may set Value2 by ref; without one, Value2 is returned exactly as it came in.
+		/// A handler may set Value by ref; without one, Value is returned exactly as it came in.
 		/// </summary>
-		public void OnCalcVariables(string Value1, ref string Value2)
+		public void OnCalcVariables(string Variables, ref string Value)
 		{
 			if (m_OnCalcVariablesDelegate != null)
-			m_OnCalcVariablesDelegate(Value1,ref Value2);
+			m_OnCalcVariablesDelegate(Variables,ref Value);
 			
 		}
 
@@ -127,10 +127,10 @@ namespace eDocEngineX
 		/// delegate is set.
 		/// </summary>
 		public IgtPNGEngineXEvents_OnErrorEventHandler m_OnErrorDelegate;
-		public void OnError(string Value1)
+		public void OnError(string ErrorMessage)
 		{
 			if (m_OnErrorDelegate != null)
-			m_OnErrorDelegate(Value1);
+			m_OnErrorDelegate(ErrorMessage);
 			
 		}
 
@@ -139,10 +139,10 @@ namespace eDocEngineX
 		/// The two bool arguments are by value, so a handler cannot pass a decision back through
 		/// them.
 		/// </summary>
-		public void OnEMail(gtEMailSettingsX Value1, bool Value2, bool Value3)
+		public void OnEMail(gtEMailSettingsX EMailInfo, bool Continue, bool CancelMail)
 		{
 			if (m_OnEMailDelegate != null)
-			m_OnEMailDelegate(Value1,Value2,Value3);
+			m_OnEMailDelegate(EMailInfo,Continue,CancelMail);
 			
 		}
 
@@ -151,35 +151,35 @@ namespace eDocEngineX
 		/// font, flags or the four doubles go back to the engine.
 		/// </summary>
 		public IgtPNGEngineXEvents_OnCellDrawEventHandler m_OnCellDrawDelegate;
-		public void OnCellDraw(int Value1,
-			int Value2,
-			ref int Value3,
-			ref TxgtPenStyle Value4,
-			ref int Value5,
-			ref int Value6,
-			ref TxgtBrushStyle Value7,
-			ref stdole.IFontDisp Value8,
-			ref bool Value9,
-			ref bool Value10,
-			ref bool Value11,
-			ref bool Value12,
-			ref double Value13,
-			ref double Value14,
-			ref double Value15,
-			ref double Value16)
+		public void OnCellDraw(int Row,
+			int Column,
+			ref int PenColor,
+			ref TxgtPenStyle PenStyle,
+			ref int PenWidth,
+			ref int BrushColor,
+			ref TxgtBrushStyle BrushStyle,
+			ref stdole.IFontDisp Font,
+			ref bool FrameIsLeft,
+			ref bool FrameIsTop,
+			ref bool FrameIsRight,
+			ref bool FrameIsBottom,
+			ref double FrameLeft,
+			ref double FrameTop,
+			ref double FrameRight,
+			ref double FrameBottom)
 		{
 			// Each delegate field is read once for the null test and again for the call; clearing
 			// it from another thread in between can throw a NullReferenceException.
 			if (m_OnCellDrawDelegate != null)
-				m_OnCellDrawDelegate(Value1,Value2,ref Value3,ref Value4,ref Value5,ref Value6,ref Value7,ref Value8,ref Value9,ref Value10,ref Value11,ref Value12,ref Value13,ref Value14,ref Value15,ref Value16);
+				m_OnCellDrawDelegate(Row,Column,ref PenColor,ref PenStyle,ref PenWidth,ref BrushColor,ref BrushStyle,ref Font,ref FrameIsLeft,ref FrameIsTop,ref FrameIsRight,ref FrameIsBottom,ref FrameLeft,ref FrameTop,ref FrameRight,ref FrameBottom);
 			
 		}
 
 		public IgtPNGEngineXEvents_OnEMailStatusEventHandler m_OnEMailStatusDelegate;
-		public void OnEMailStatus(TxgtIdStatus Value1, string Value2)
+		public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText)
 		{
 			if (m_OnEMailStatusDelegate != null)
-			m_OnEMailStatusDelegate(Value1,Value2);
+			m_OnEMailStatusDelegate(AStatus,AStatusText);
 			
 		}
 
@@ -212,10 +212,10 @@ namespace eDocEngineX
 		/// Mail errors come through here and are separate from OnError, so handling one does not
 		/// cover the other.
 		/// </summary>
-		public void OnEMailError(string Value1)
+		public void OnEMailError(string ErrMsg)
 		{
 			if (m_OnEMailErrorDelegate != null)
-			m_OnEMailErrorDelegate(Value1);
+			m_OnEMailErrorDelegate(ErrMsg);
 			
 		}
 
@@ -223,10 +223,10 @@ namespace eDocEngineX
 		/// <summary>
 		/// Without a handler the file name the engine offered is kept unchanged.
 		/// </summary>
-		public void OnNeedFileName(ref string Value1, int Value2)
+		public void OnNeedFileName(ref string FileName, int PageNo)
 		{
 			if (m_OnNeedFileNameDelegate != null)
-			m_OnNeedFileNameDelegate(ref Value1,Value2);
+			m_OnNeedFileNameDelegate(ref FileName,PageNo);
 			
 		}
 

@@ -80,28 +80,28 @@ namespace eDocEngineX {
 
         public void OnCellDrawEx(
                     int Row, 
-                    int Col, 
-                    ref int BackColor, 
-                    ref TxgtPenStyle BorderStyle, 
-                    ref int BorderColor, 
-                    ref int DrawBorder, 
+                    int Column, 
+                    ref int PenColor, 
+                    ref TxgtPenStyle PenStyle, 
+                    ref int PenWidth, 
+                    ref int BrushColor, 
                     ref TxgtBrushStyle BrushStyle, 
                     ref stdole.IFontDisp Font, 
-                    ref bool Italic, 
-                    ref bool Underline, 
-                    ref bool Bold, 
-                    ref bool Strikethrough, 
-                    ref double FontSize, 
-                    ref double LineSpacing, 
-                    ref double LeftIndent, 
-                    ref double RightIndent, 
-                    ref TxgtHAlignment Alignment, 
-                    ref int FontColor) {
+                    ref bool FrameIsLeft, 
+                    ref bool FrameIsTop, 
+                    ref bool FrameIsRight, 
+                    ref bool FrameIsBottom, 
+                    ref double FrameLeft, 
+                    ref double FrameTop, 
+                    ref double FrameRight, 
+                    ref double FrameBottom, 
+                    ref TxgtHAlignment Align, 
+                    ref int TextColor) {
             // The ref arguments are passed straight through to the handler, so any change it makes
             // to colors, borders, font or alignment goes back to the engine for this cell. With no
             // handler, the engine's values come back unchanged.
             if ((this.m_OnCellDrawExDelegate != null)) {
-                this.m_OnCellDrawExDelegate(Row, Col, ref BackColor, ref BorderStyle, ref BorderColor, ref DrawBorder, ref BrushStyle, ref Font, ref Italic, ref Underline, ref Bold, ref Strikethrough, ref FontSize, ref LineSpacing, ref LeftIndent, ref RightIndent, ref Alignment, ref FontColor);
+                this.m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
             }
         }
         
@@ -154,18 +154,18 @@ namespace eDocEngineX {
         }
         
         /// <summary>
-        /// Variables is ref, so a handler may replace it and the engine reads the new string after
+        /// Value is ref, so a handler may replace it and the engine reads the new string after
         /// the call. With no handler attached it comes back as passed.
         /// </summary>
-        public void OnCalcVariables(string Filename, ref string Variables) {
+        public void OnCalcVariables(string Variables, ref string Value) {
             if ((this.m_OnCalcVariablesDelegate != null)) {
-                this.m_OnCalcVariablesDelegate(Filename, ref Variables);
+                this.m_OnCalcVariablesDelegate(Variables, ref Value);
             }
         }
         
-        public void OnError(string ErrorMsg) {
+        public void OnError(string Msg) {
             if ((this.m_OnErrorDelegate != null)) {
-                this.m_OnErrorDelegate(ErrorMsg);
+                this.m_OnErrorDelegate(Msg);
             }
         }
         
@@ -175,43 +175,43 @@ namespace eDocEngineX {
         /// </summary>
         public void OnCellDraw(
                     int Row, 
-                    int Col, 
-                    ref int BackColor, 
-                    ref TxgtPenStyle BorderStyle, 
-                    ref int BorderColor, 
-                    ref int DrawBorder, 
+                    int Column, 
+                    ref int PenColor, 
+                    ref TxgtPenStyle PenStyle, 
+                    ref int PenWidth, 
+                    ref int BrushColor, 
                     ref TxgtBrushStyle BrushStyle, 
                     ref stdole.IFontDisp Font, 
-                    ref bool Italic, 
-                    ref bool Underline, 
-                    ref bool Bold, 
-                    ref bool Strikethrough, 
-                    ref double FontSize, 
-                    ref double LineSpacing, 
-                    ref double LeftIndent, 
-                    ref double RightIndent) {
+                    ref bool FrameIsLeft, 
+                    ref bool FrameIsTop, 
+                    ref bool FrameIsRight, 
+                    ref bool FrameIfBottom, 
+                    ref double FrameLeft, 
+                    ref double FrameTop, 
+                    ref double FrameRight, 
+                    ref double FrameBottom) {
             if ((this.m_OnCellDrawDelegate != null)) {
-                this.m_OnCellDrawDelegate(Row, Col, ref BackColor, ref BorderStyle, ref BorderColor, ref DrawBorder, ref BrushStyle, ref Font, ref Italic, ref Underline, ref Bold, ref Strikethrough, ref FontSize, ref LineSpacing, ref LeftIndent, ref RightIndent);
+                this.m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIfBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
             }
         }
         
         /// <summary>
-        /// EMailSettings, eMail and Cancel are all ref, so the handler's changes to them reach the
+        /// EMailInfo, Continue and CancelEmail are all ref, so the handler's changes to them reach the
         /// engine. With no handler attached, all three come back as the engine passed them.
         /// </summary>
-        public void OnEMail(ref gtEMailSettingsX EMailSettings, ref bool eMail, ref bool Cancel) {
+        public void OnEMail(ref gtEMailSettingsX EMailInfo, ref bool Continue, ref bool CancelEmail) {
             if ((this.m_OnEMailDelegate != null)) {
-                this.m_OnEMailDelegate(ref EMailSettings, ref eMail, ref Cancel);
+                this.m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
             }
         }
         
         /// <summary>
-        /// Status and Description are passed by value, so this event is notification only and
+        /// AStatus and AStatusText are passed by value, so this event is notification only and
         /// nothing flows back to the engine.
         /// </summary>
-        public void OnEMailStatus(TxgtIdStatus Status, string Description) {
+        public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText) {
             if ((this.m_OnEMailStatusDelegate != null)) {
-                this.m_OnEMailStatusDelegate(Status, Description);
+                this.m_OnEMailStatusDelegate(AStatus, AStatusText);
             }
         }
         
@@ -237,9 +237,9 @@ namespace eDocEngineX {
         /// This is separate from OnError: it reports failures raised while sending e-mail and has
         /// its own delegate field.
         /// </summary>
-        public void OnEMailError(string ErrorMsg) {
+        public void OnEMailError(string ErrMsg) {
             if ((this.m_OnEMailErrorDelegate != null)) {
-                this.m_OnEMailErrorDelegate(ErrorMsg);
+                this.m_OnEMailErrorDelegate(ErrMsg);
             }
         }
     }

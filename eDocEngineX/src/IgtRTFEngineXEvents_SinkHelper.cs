@@ -60,11 +60,11 @@ namespace eDocEngineX {
         /// through r goes back to the engine and changes how the cell is drawn. If no handler is
         /// set, the values stay untouched and the engine keeps its own settings.
         /// </summary>
-        public void OnCellDrawEx(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p, ref TxgtHAlignment q, ref int r)
+        public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor)
             {
             if ((this.m_OnCellDrawExDelegate != null))
                 {
-                this.m_OnCellDrawExDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p, ref q, ref r);
+                this.m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
                 return;
                 }
             }
@@ -150,11 +150,11 @@ namespace eDocEngineX {
         /// b is passed by reference and is the only way a computed variable value reaches the
         /// engine. With no handler, b is returned exactly as the engine passed it.
         /// </summary>
-        public void OnCalcVariables(string a, ref string b)
+        public void OnCalcVariables(string Variables, ref string Value)
             {
             if ((this.m_OnCalcVariablesDelegate != null))
                 {
-                this.m_OnCalcVariablesDelegate(a, ref b);
+                this.m_OnCalcVariablesDelegate(Variables, ref Value);
                 return;
                 }
             }
@@ -163,11 +163,11 @@ namespace eDocEngineX {
         /// The message text is passed on unchanged. An exception thrown by the handler is not
         /// caught here and goes back to the calling engine through COM interop.
         /// </summary>
-        public void OnError(string a)
+        public void OnError(string Msg)
             {
             if ((this.m_OnErrorDelegate != null))
                 {
-                this.m_OnErrorDelegate(a);
+                this.m_OnErrorDelegate(Msg);
                 return;
                 }
             }
@@ -177,11 +177,11 @@ namespace eDocEngineX {
         /// m_OnCellDrawExDelegate does not receive this call, and a handler here does not receive
         /// that one.
         /// </summary>
-        public void OnCellDraw(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p)
+        public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom)
             {
             if ((this.m_OnCellDrawDelegate != null))
                 {
-                this.m_OnCellDrawDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
+                this.m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
                 return;
                 }
             }
@@ -191,11 +191,11 @@ namespace eDocEngineX {
         /// engine before delivery goes on. With no handler, they keep the values the engine
         /// supplied.
         /// </summary>
-        public void OnEMail(ref gtEMailSettingsX a, ref bool b, ref bool c)
+        public void OnEMail(ref gtEMailSettingsX EMailInfo, ref bool Continue, ref bool CancelEmail)
             {
             if ((this.m_OnEMailDelegate != null))
                 {
-                this.m_OnEMailDelegate(ref a, ref b, ref c);
+                this.m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
                 return;
                 }
             }
@@ -204,11 +204,11 @@ namespace eDocEngineX {
         /// The status id and text are passed on as they arrive. Neither can be changed by the
         /// handler.
         /// </summary>
-        public void OnEMailStatus(TxgtIdStatus a, string b)
+        public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText)
             {
             if ((this.m_OnEMailStatusDelegate != null))
                 {
-                this.m_OnEMailStatusDelegate(a, b);
+                this.m_OnEMailStatusDelegate(AStatus, AStatusText);
                 return;
                 }
             }
@@ -240,11 +240,11 @@ namespace eDocEngineX {
                 }
             }
         
-        public void OnEMailError(string a)
+        public void OnEMailError(string ErrMsg)
             {
             if ((this.m_OnEMailErrorDelegate != null))
                 {
-                this.m_OnEMailErrorDelegate(a);
+                this.m_OnEMailErrorDelegate(ErrMsg);
                 return;
                 }
             }

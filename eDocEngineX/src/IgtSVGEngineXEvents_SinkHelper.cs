@@ -41,12 +41,12 @@ namespace eDocEngineX
 		/// flags and coordinates, flow back to the engine for drawing this cell; leaving a handler
 		/// unattached keeps the engine's own values unchanged.
 		/// </summary>
-		public void OnCellDrawEx(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p, ref TxgtHAlignment q, ref int r)
+		public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor)
 		{
 			// The field is read twice, for the test and for the call, so a handler removed on
 			// another thread in between could leave a null call.
 			if (m_OnCellDrawExDelegate != null)
-				m_OnCellDrawExDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p, ref q, ref r);
+				m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
 			else
 				return ;
 		}
@@ -119,18 +119,18 @@ namespace eDocEngineX
 		/// The second argument is ref so a handler can supply the computed variable value; with no
 		/// handler, the engine gets back whatever it passed in.
 		/// </summary>
-		public void OnCalcVariables(string a, ref string b)
+		public void OnCalcVariables(string Variables, ref string Value)
 		{
 			if (m_OnCalcVariablesDelegate != null)
-				m_OnCalcVariablesDelegate(a, ref b);
+				m_OnCalcVariablesDelegate(Variables, ref Value);
 			else
 				return ;
 		}
 		
-		public void OnError(string a)
+		public void OnError(string Msg)
 		{
 			if (m_OnErrorDelegate != null)
-				m_OnErrorDelegate(a);
+				m_OnErrorDelegate(Msg);
 			else
 				return ;
 		}
@@ -139,10 +139,10 @@ namespace eDocEngineX
 		/// Same write-back contract as OnCellDrawEx, minus the alignment and final integer
 		/// arguments.
 		/// </summary>
-		public void OnCellDraw(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p)
+		public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom)
 		{
 			if (m_OnCellDrawDelegate != null)
-				m_OnCellDrawDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
+				m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
 			else
 				return ;
 		}
@@ -151,18 +151,18 @@ namespace eDocEngineX
 		/// A handler may edit the settings and both flags in place, and the engine reads them after
 		/// the call returns.
 		/// </summary>
-		public void OnEMail(ref gtEMailSettingsX a, ref bool b, ref bool c)
+		public void OnEMail(ref gtEMailSettingsX EMailInfo, ref bool Continue, ref bool CancelEmail)
 		{
 			if (m_OnEMailDelegate != null)
-				m_OnEMailDelegate(ref a, ref b, ref c);
+				m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
 			else
 				return ;
 		}
 		
-		public void OnEMailStatus(TxgtIdStatus a, string b)
+		public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText)
 		{
 			if (m_OnEMailStatusDelegate != null)
-				m_OnEMailStatusDelegate(a, b);
+				m_OnEMailStatusDelegate(AStatus, AStatusText);
 			else
 				return ;
 		}
@@ -191,10 +191,10 @@ namespace eDocEngineX
 				return ;
 		}
 		
-		public void OnEMailError(string a)
+		public void OnEMailError(string ErrMsg)
 		{
 			if (m_OnEMailErrorDelegate != null)
-				m_OnEMailErrorDelegate(a);
+				m_OnEMailErrorDelegate(ErrMsg);
 			else
 				return ;
 		}

@@ -53,12 +53,12 @@ namespace eDocEngineX
 		/// Ref arguments are passed through by reference, so any cell style, font, alignment or
 		/// flag the handler changes goes back to the engine; with no handler they return unchanged.
 		/// </summary>
-		public void OnCellDrawEx( int a ,  int b ,  ref  int c ,  ref  eDocEngineX.TxgtPenStyle d ,  ref  int e ,  ref  int f ,  ref  eDocEngineX.TxgtBrushStyle g ,  ref  stdole.IFontDisp h ,  ref  bool i ,  ref  bool j ,  ref  bool k ,  ref  bool l ,  ref  double m ,  ref  double n ,  ref  double o ,  ref  double p ,  ref  eDocEngineX.TxgtHAlignment q ,  ref  int r )
+		public void OnCellDrawEx( int Row ,  int Column ,  ref  int PenColor ,  ref  eDocEngineX.TxgtPenStyle PenStyle ,  ref  int PenWidth ,  ref  int BrushColor ,  ref  eDocEngineX.TxgtBrushStyle BrushStyle ,  ref  stdole.IFontDisp Font ,  ref  bool FrameIsLeft ,  ref  bool FrameIsTop ,  ref  bool FrameIsRight ,  ref  bool FrameIsBottom ,  ref  double FrameLeft ,  ref  double FrameTop ,  ref  double FrameRight ,  ref  double FrameBottom ,  ref  eDocEngineX.TxgtHAlignment Align ,  ref  int TextColor )
 				{
 
 					if ( m_OnCellDrawExDelegate != null )
 					{
-						m_OnCellDrawExDelegate(  a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p, ref q, ref r);
+						m_OnCellDrawExDelegate(  Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
 						return ;
 					}
 
@@ -147,22 +147,22 @@ namespace eDocEngineX
 		/// The handler may overwrite b; whatever it holds on return goes back to the engine, and
 		/// with no handler b comes back as it came in.
 		/// </summary>
-		public void OnCalcVariables( string a ,  ref  string b )
+		public void OnCalcVariables( string Variables ,  ref  string Value )
 				{
 
 					if ( m_OnCalcVariablesDelegate != null )
 					{
-						m_OnCalcVariablesDelegate( a, ref b);
+						m_OnCalcVariablesDelegate( Variables, ref Value);
 						return ;
 					}
 
 				}
-		public void OnError( string a )
+		public void OnError( string Msg )
 				{
 
 					if ( m_OnErrorDelegate != null )
 					{
-						m_OnErrorDelegate( a);
+						m_OnErrorDelegate( Msg);
 						return ;
 					}
 
@@ -170,12 +170,12 @@ namespace eDocEngineX
 		/// <summary>
 		/// Same pass-through as OnCellDrawEx, without the alignment and last integer arguments.
 		/// </summary>
-		public void OnCellDraw( int a ,  int b ,  ref  int c ,  ref  eDocEngineX.TxgtPenStyle d ,  ref  int e ,  ref  int f ,  ref  eDocEngineX.TxgtBrushStyle g ,  ref  stdole.IFontDisp h ,  ref  bool i ,  ref  bool j ,  ref  bool k ,  ref  bool l ,  ref  double m ,  ref  double n ,  ref  double o ,  ref  double p )
+		public void OnCellDraw( int Row ,  int Column ,  ref  int PenColor ,  ref  eDocEngineX.TxgtPenStyle PenStyle ,  ref  int PenWidth ,  ref  int BrushColor ,  ref  eDocEngineX.TxgtBrushStyle BrushStyle ,  ref  stdole.IFontDisp Font ,  ref  bool FrameIsLeft ,  ref  bool FrameIsTop ,  ref  bool FrameIsRight ,  ref  bool FrameIsBottom ,  ref  double FrameLeft ,  ref  double FrameTop ,  ref  double FrameRight ,  ref  double FrameBottom )
 				{
 
 					if ( m_OnCellDrawDelegate != null )
 					{
-						m_OnCellDrawDelegate(  a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
+						m_OnCellDrawDelegate(  Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
 						return ;
 					}
 
@@ -184,22 +184,22 @@ namespace eDocEngineX
 		/// The settings in a and the two flags are by reference, so the handler can change the
 		/// e-mail settings and flags before the engine acts on them.
 		/// </summary>
-		public void OnEMail( ref  eDocEngineX.gtEMailSettingsX a ,  ref  bool b ,  ref  bool c )
+		public void OnEMail( ref  eDocEngineX.gtEMailSettingsX EMailInfo ,  ref  bool Continue ,  ref  bool CancelEmail )
 				{
 
 					if ( m_OnEMailDelegate != null )
 					{
-						m_OnEMailDelegate( ref a, ref b, ref c);
+						m_OnEMailDelegate( ref EMailInfo, ref Continue, ref CancelEmail);
 						return ;
 					}
 
 				}
-		public void OnEMailStatus( TxgtIdStatus a ,  string b )
+		public void OnEMailStatus( TxgtIdStatus AStatus ,  string AStatusText )
 				{
 
 					if ( m_OnEMailStatusDelegate != null )
 					{
-						m_OnEMailStatusDelegate( a, b);
+						m_OnEMailStatusDelegate( AStatus, AStatusText);
 						return ;
 					}
 
@@ -234,12 +234,12 @@ namespace eDocEngineX
 					}
 
 				}
-		public void OnEMailError( string a )
+		public void OnEMailError( string ErrMsg )
 				{
 
 					if ( m_OnEMailErrorDelegate != null )
 					{
-						m_OnEMailErrorDelegate( a);
+						m_OnEMailErrorDelegate( ErrMsg);
 						return ;
 					}
 

@@ -61,14 +61,14 @@ namespace eDocEngineX {
         ///Denotes the horizontal alignment of the cell data
         ///Blue color value for the pen (Range: 0 - 255)
         ///</summary>
-        public void OnCellDrawEx(int CellIndex, int nRow, ref int pLineWidth, ref TxgtPenStyle pPenStyle, ref int pPenColorRed, ref int pPenColorGreen, ref TxgtBrushStyle pBrushStyle, ref stdole.IFontDisp pFont, ref bool pUsingDefaultFont, ref bool pTopBorder, ref bool pLeftBorder, ref bool pBottomBorder, ref double pLeft, ref double pTop, ref double pRight, ref double pBottom, ref TxgtHAlignment pHorizontalAlign, ref int pPenColorBlue) {
+        public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor) {
             // When no handler is attached, every ref argument returns to the control unchanged, so
             // the control draws the cell with the values it passed in.
             if ((this.m_OnCellDrawExDelegate != null)) {
                 // The ref arguments are forwarded as references, so any change the handler makes
                 // to pen, brush, font, borders, position or alignment reaches the control when
                 // this call returns.
-                this.m_OnCellDrawExDelegate(CellIndex, nRow, ref pLineWidth, ref pPenStyle, ref pPenColorRed, ref pPenColorGreen, ref pBrushStyle, ref pFont, ref pUsingDefaultFont, ref pTopBorder, ref pLeftBorder, ref pBottomBorder, ref pLeft, ref pTop, ref pRight, ref pBottom, ref pHorizontalAlign, ref pPenColorBlue);
+                this.m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
                 return;
             }
         }
@@ -172,13 +172,13 @@ namespace eDocEngineX {
         ///Denotes the Variable name, Page, Pages, Date, Time, UserName, TotalPages
         ///Denotes the calculated name. Can be changed
         ///</summary>
-        public void OnCalcVariables(string Variable, ref string NewValue) {
-            // If no handler is attached, NewValue goes back to the control exactly as it arrived,
+        public void OnCalcVariables(string Variables, ref string Value) {
+            // If no handler is attached, Value goes back to the control exactly as it arrived,
             // so the control prints the value it calculated itself.
             if ((this.m_OnCalcVariablesDelegate != null)) {
-                // NewValue is passed by reference, so the handler's assignment is the value the
+                // Value is passed by reference, so the handler's assignment is the value the
                 // control prints for this variable.
-                this.m_OnCalcVariablesDelegate(Variable, ref NewValue);
+                this.m_OnCalcVariablesDelegate(Variables, ref Value);
                 return;
             }
         }
@@ -188,11 +188,11 @@ namespace eDocEngineX {
         ///Called in case of a persistent error. 
         ///Denotes the error message and details.
         ///</summary>
-        public void OnError(string Message) {
+        public void OnError(string ErrorMessage) {
             // The control reports a persistent error here; without a handler the message is
             // dropped without notice.
             if ((this.m_OnErrorDelegate != null)) {
-                this.m_OnErrorDelegate(Message);
+                this.m_OnErrorDelegate(ErrorMessage);
                 return;
             }
         }
@@ -202,15 +202,15 @@ namespace eDocEngineX {
         ///* Called just before the E-Mail is sent. 
         ///You can change the values of this structure to set the message sent
         ///Denotes the E-Mail properties
-        ///Denotes if the eMail was sent successfully. Same as RetVal
+        ///Denotes if the eMail was sent successfully. Same as Continue
         ///Denotes if the eMail should be saved before clearing the e-mail properties
         ///</summary>
-        public void OnEMail(gtEMailSettingsX pEMailStruct, bool RetVal, bool SaveEMailSettingsOnExportingClearing) {
-            // RetVal and SaveEMailSettingsOnExportingClearing are passed by value, so a handler
+        public void OnEMail(gtEMailSettingsX EMailInfo, bool Continue, bool CancelMail) {
+            // Continue and CancelMail are passed by value, so a handler
             // that changes them does not change what the control sees after this call. Only
-            // changes made to members of pEMailStruct itself can take effect.
+            // changes made to members of EMailInfo itself can take effect.
             if ((this.m_OnEMailDelegate != null)) {
-                this.m_OnEMailDelegate(pEMailStruct, RetVal, SaveEMailSettingsOnExportingClearing);
+                this.m_OnEMailDelegate(EMailInfo, Continue, CancelMail);
                 return;
             }
         }
@@ -236,12 +236,12 @@ namespace eDocEngineX {
         ///Denotes the right position of the cell in inches
         ///Denotes the bottom position of the cell in inches
         ///</summary>
-        public void OnCellDraw(int CellIndex, int nRow, ref int pLineWidth, ref TxgtPenStyle pPenStyle, ref int pPenColorRed, ref int pPenColorGreen, ref TxgtBrushStyle pBrushStyle, ref stdole.IFontDisp pFont, ref bool pUsingDefaultFont, ref bool pTopBorder, ref bool pLeftBorder, ref bool pBottomBorder, ref double pLeft, ref double pTop, ref double pRight, ref double pBottom) {
+        public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom) {
             // This follows the same rule as OnCellDrawEx without the horizontal alignment
             // argument. With no handler attached, every ref argument keeps the value the control
             // supplied.
             if ((this.m_OnCellDrawDelegate != null)) {
-                this.m_OnCellDrawDelegate(CellIndex, nRow, ref pLineWidth, ref pPenStyle, ref pPenColorRed, ref pPenColorGreen, ref pBrushStyle, ref pFont, ref pUsingDefaultFont, ref pTopBorder, ref pLeftBorder, ref pBottomBorder, ref pLeft, ref pTop, ref pRight, ref pBottom);
+                this.m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
                 return;
             }
         }
@@ -253,11 +253,11 @@ namespace eDocEngineX {
         ///Denotes the connection status
         ///Denotes additional information
         ///</summary>
-        public void OnEMailStatus(TxgtIdStatus State, string StateText) {
+        public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText) {
             // This event can fire several times during one send, so the handler is called once for
             // each status change the control reports.
             if ((this.m_OnEMailStatusDelegate != null)) {
-                this.m_OnEMailStatusDelegate(State, StateText);
+                this.m_OnEMailStatusDelegate(AStatus, AStatusText);
                 return;
             }
         }
@@ -299,11 +299,11 @@ namespace eDocEngineX {
         ///OnEMailError method
         ///Called if an error occured during the EMail Sending process
         ///</summary>
-        public void OnEMailError(string Message) {
+        public void OnEMailError(string ErrMsg) {
             // E-mail sending errors arrive here; without a handler the message is discarded
             // without notice.
             if ((this.m_OnEMailErrorDelegate != null)) {
-                this.m_OnEMailErrorDelegate(Message);
+                this.m_OnEMailErrorDelegate(ErrMsg);
                 return;
             }
         }
@@ -314,13 +314,13 @@ namespace eDocEngineX {
         ///Denotes the Filename
         ///Denotes the file number
         ///</summary>
-        public void OnNeedFileName(ref string Filename, int FileNr) {
+        public void OnNeedFileName(ref string Filename, int PageNo) {
             // Without a handler, Filename is returned unchanged, so the control keeps the name it
-            // proposed for file number FileNr.
+            // proposed for file number PageNo.
             if ((this.m_OnNeedFileNameDelegate != null)) {
                 // Filename is passed by reference; whatever the handler assigns becomes the name
                 // the control uses for the next file.
-                this.m_OnNeedFileNameDelegate(ref Filename, FileNr);
+                this.m_OnNeedFileNameDelegate(ref Filename, PageNo);
                 return;
             }
         }

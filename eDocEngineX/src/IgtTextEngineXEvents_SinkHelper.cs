@@ -54,13 +54,13 @@ namespace eDocEngineX {
         /// The ref arguments are passed straight through, so whatever the handler writes into them
         /// goes back to the engine; with no handler attached they return unchanged.
         /// </summary>
-        public void OnCellDrawEx(int Section, int Line, ref int TextColor, ref TxgtPenStyle PenStyle, ref int BorderWidth, ref int BorderColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool bBold, ref bool bItalic, ref bool bStrikeThru, ref bool bUnderline, ref double SpaceBefore, ref double SpaceAfter, ref double MarginLeft, ref double MarginRight, ref TxgtHAlignment HAlignment, ref int PictureID) {
+        public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor) {
             // The field is read once for the check and again for the call, so the handler can be
             // cleared between the two reads.
             if ((this.m_OnCellDrawExDelegate != null)) {
                 // The delegate is invoked on the thread the COM call arrives on, and any exception
                 // it throws propagates into that call.
-                this.m_OnCellDrawExDelegate(Section, Line, ref TextColor, ref PenStyle, ref BorderWidth, ref BorderColor, ref BrushStyle, ref Font, ref bBold, ref bItalic, ref bStrikeThru, ref bUnderline, ref SpaceBefore, ref SpaceAfter, ref MarginLeft, ref MarginRight, ref HAlignment, ref PictureID);
+                this.m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
                 return;
             }
         }
@@ -122,47 +122,47 @@ namespace eDocEngineX {
         }
 
         /// <summary>
-        /// pValue reaches the engine only through the ref; with no handler the engine gets back the
+        /// Value reaches the engine only through the ref; with no handler the engine gets back the
         /// value it passed in.
         /// </summary>
-        public void OnCalcVariables(string bstrVariable, ref string pValue) {
+        public void OnCalcVariables(string Variables, ref string Value) {
             if ((this.m_OnCalcVariablesDelegate != null)) {
-                this.m_OnCalcVariablesDelegate(bstrVariable, ref pValue);
+                this.m_OnCalcVariablesDelegate(Variables, ref Value);
                 return;
             }
         }
 
-        public void OnError(string bstrErrorMessage) {
+        public void OnError(string Msg) {
             if ((this.m_OnErrorDelegate != null)) {
-                this.m_OnErrorDelegate(bstrErrorMessage);
+                this.m_OnErrorDelegate(Msg);
                 return;
             }
         }
 
         /// <summary>
-        /// Same pass-through as OnCellDrawEx, without HAlignment and PictureID.
+        /// Same pass-through as OnCellDrawEx, without Align and TextColor.
         /// </summary>
-        public void OnCellDraw(int Section, int Line, ref int TextColor, ref TxgtPenStyle PenStyle, ref int BorderWidth, ref int BorderColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool bBold, ref bool bItalic, ref bool bStrikeThru, ref bool bUnderline, ref double SpaceBefore, ref double SpaceAfter, ref double MarginLeft, ref double MarginRight) {
+        public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom) {
             if ((this.m_OnCellDrawDelegate != null)) {
-                this.m_OnCellDrawDelegate(Section, Line, ref TextColor, ref PenStyle, ref BorderWidth, ref BorderColor, ref BrushStyle, ref Font, ref bBold, ref bItalic, ref bStrikeThru, ref bUnderline, ref SpaceBefore, ref SpaceAfter, ref MarginLeft, ref MarginRight);
+                this.m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
                 return;
             }
         }
 
         /// <summary>
-        /// EMailSettings, bSuccess and bRet flow back to the engine through the refs; without a
+        /// EMailInfo, Continue and CancelEmail flow back to the engine through the refs; without a
         /// handler none of them changes.
         /// </summary>
-        public void OnEMail(ref gtEMailSettingsX EMailSettings, ref bool bSuccess, ref bool bRet) {
+        public void OnEMail(ref gtEMailSettingsX EMailInfo, ref bool Continue, ref bool CancelEmail) {
             if ((this.m_OnEMailDelegate != null)) {
-                this.m_OnEMailDelegate(ref EMailSettings, ref bSuccess, ref bRet);
+                this.m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
                 return;
             }
         }
 
-        public void OnEMailStatus(TxgtIdStatus idStatus, string sCaption) {
+        public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText) {
             if ((this.m_OnEMailStatusDelegate != null)) {
-                this.m_OnEMailStatusDelegate(idStatus, sCaption);
+                this.m_OnEMailStatusDelegate(AStatus, AStatusText);
                 return;
             }
         }
@@ -188,9 +188,9 @@ namespace eDocEngineX {
             }
         }
 
-        public void OnEMailError(string bstrErrorMessage) {
+        public void OnEMailError(string ErrMsg) {
             if ((this.m_OnEMailErrorDelegate != null)) {
-                this.m_OnEMailErrorDelegate(bstrErrorMessage);
+                this.m_OnEMailErrorDelegate(ErrMsg);
                 return;
             }
         }

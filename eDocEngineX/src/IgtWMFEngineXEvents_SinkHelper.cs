@@ -68,26 +68,26 @@ namespace eDocEngineX
 		/// Every style argument is passed by ref, so a handler can overwrite it and the engine sees
 		/// the changed value. With no handler attached, the engine's values come back unchanged.
 		/// </summary>
-		public void OnCellDrawEx(System.Int32 Top, System.Int32 Left, ref System.Int32 BkColor, ref TxgtPenStyle BorderStyle, ref System.Int32 BorderColor, ref System.Int32 BorderWidth, ref TxgtBrushStyle BackgroundStyle, ref stdole.IFontDisp pFont, ref System.Boolean StrikeOut, ref System.Boolean Italic, ref System.Boolean Underline, ref System.Boolean Bold, ref System.Double Angle, ref System.Double Width, ref System.Double Height, ref System.Double HorzMargin, ref TxgtHAlignment horzAlignment, ref System.Int32 CharBkColor)
+		public void OnCellDrawEx(System.Int32 Row, System.Int32 Column, ref System.Int32 PenColor, ref TxgtPenStyle PenStyle, ref System.Int32 PenWidth, ref System.Int32 BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref System.Boolean FrameIsLeft, ref System.Boolean FrameIsTop, ref System.Boolean FrameIsRight, ref System.Boolean FrameIsBottom, ref System.Double FrameLeft, ref System.Double FrameTop, ref System.Double FrameRight, ref System.Double FrameBottom, ref TxgtHAlignment Align, ref System.Int32 TextColor)
 		{
 			// The delegate field is read twice, once for the null test and once for the call. If
 			// another thread clears it in between, the call can throw NullReferenceException.
 			if (m_OnCellDrawExDelegate != null)
 			{
-				m_OnCellDrawExDelegate(Top, Left, ref BkColor, ref BorderStyle, ref BorderColor, ref BorderWidth, ref BackgroundStyle, ref pFont, ref StrikeOut, ref Italic, ref Underline, ref Bold, ref Angle, ref Width, ref Height, ref HorzMargin, ref horzAlignment, ref CharBkColor);
+				m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// deviceType is passed by ref, so the handler can change the string the engine gets back.
+		/// FileName is passed by ref, so the handler can change the string the engine gets back.
 		/// If no handler is set, the engine's own value is returned as it was.
 		/// </summary>
-		public void OnNeedFileName(ref System.String deviceType, System.Int32 Height)
+		public void OnNeedFileName(ref System.String FileName, System.Int32 PageNo)
 		{
 			if (m_OnNeedFileNameDelegate != null)
 			{
-				m_OnNeedFileNameDelegate(ref deviceType, Height);
+				m_OnNeedFileNameDelegate(ref FileName, PageNo);
 				return;
 			}
 		}
@@ -165,14 +165,14 @@ namespace eDocEngineX
 		}
 
 		/// <summary>
-		/// pResult is passed back to the engine after the handler runs. If there is no handler,
-		/// pResult keeps whatever value the engine sent in.
+		/// Value is passed back to the engine after the handler runs. If there is no handler,
+		/// Value keeps whatever value the engine sent in.
 		/// </summary>
-		public void OnCalcVariables(System.String pName, ref System.String pResult)
+		public void OnCalcVariables(System.String Variables, ref System.String Value)
 		{
 			if (m_OnCalcVariablesDelegate != null)
 			{
-				m_OnCalcVariablesDelegate(pName, ref pResult);
+				m_OnCalcVariablesDelegate(Variables, ref Value);
 				return;
 			}
 		}
@@ -189,33 +189,33 @@ namespace eDocEngineX
 			}
 		}
 
-		public void OnEMail(gtEMailSettingsX settings, System.Boolean disconnected, System.Boolean sendcurrentemail)
+		public void OnEMail(gtEMailSettingsX EMailInfo, System.Boolean Continue, System.Boolean CancelMail)
 		{
 			if (m_OnEMailDelegate != null)
 			{
-				m_OnEMailDelegate(settings, disconnected, sendcurrentemail);
+				m_OnEMailDelegate(EMailInfo, Continue, CancelMail);
 				return;
 			}
 		}
 
 		/// <summary>
-		/// Takes the same arguments as OnCellDrawEx except horzAlignment and CharBkColor. Each
+		/// Takes the same arguments as OnCellDrawEx except Align and TextColor. Each
 		/// event fires only its own delegate; neither one falls back to the other.
 		/// </summary>
-		public void OnCellDraw(System.Int32 Top, System.Int32 Left, ref System.Int32 BkColor, ref TxgtPenStyle BorderStyle, ref System.Int32 BorderColor, ref System.Int32 BorderWidth, ref TxgtBrushStyle BackgroundStyle, ref stdole.IFontDisp pFont, ref System.Boolean StrikeOut, ref System.Boolean Italic, ref System.Boolean Underline, ref System.Boolean Bold, ref System.Double Angle, ref System.Double Width, ref System.Double Height, ref System.Double HorzMargin)
+		public void OnCellDraw(System.Int32 Row, System.Int32 Column, ref System.Int32 PenColor, ref TxgtPenStyle PenStyle, ref System.Int32 PenWidth, ref System.Int32 BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref System.Boolean FrameIsLeft, ref System.Boolean FrameIsTop, ref System.Boolean FrameIsRight, ref System.Boolean FrameIsBottom, ref System.Double FrameLeft, ref System.Double FrameTop, ref System.Double FrameRight, ref System.Double FrameBottom)
 		{
 			if (m_OnCellDrawDelegate != null)
 			{
-				m_OnCellDrawDelegate(Top, Left, ref BkColor, ref BorderStyle, ref BorderColor, ref BorderWidth, ref BackgroundStyle, ref pFont, ref StrikeOut, ref Italic, ref Underline, ref Bold, ref Angle, ref Width, ref Height, ref HorzMargin);
+				m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
 				return;
 			}
 		}
 
-		public void OnEMailStatus(TxgtIdStatus aStatus, System.String statusText)
+		public void OnEMailStatus(TxgtIdStatus aStatus, System.String AStatusText)
 		{
 			if (m_OnEMailStatusDelegate != null)
 			{
-				m_OnEMailStatusDelegate(aStatus, statusText);
+				m_OnEMailStatusDelegate(aStatus, AStatusText);
 				return;
 			}
 		}
@@ -247,11 +247,11 @@ namespace eDocEngineX
 			}
 		}
 
-		public void OnEMailError(System.String errormessage)
+		public void OnEMailError(System.String ErrMsg)
 		{
 			if (m_OnEMailErrorDelegate != null)
 			{
-				m_OnEMailErrorDelegate(errormessage);
+				m_OnEMailErrorDelegate(ErrMsg);
 				return;
 			}
 		}

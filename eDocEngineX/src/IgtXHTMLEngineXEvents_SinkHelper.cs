@@ -32,7 +32,7 @@ namespace eDocEngineX
 		/// yet.
 		/// </summary>
 		public int m_dwCookie;
-		public void OnNeedImageFileName(int a, int b, TxgtOutputImageFormat c, ref string d, ref bool e)
+		public void OnNeedImageFileName(int ImageWidthPixels, int ImageHeightPixels, TxgtOutputImageFormat ImageFormat, ref string FileName, ref bool CreateNewImage)
 		{
 			// Every event method follows the same rule: check for null, then call. With no handler
 			// attached, the event is dropped silently rather than throwing a
@@ -41,19 +41,19 @@ namespace eDocEngineX
 			{
 				// Passed by ref so the handler can set the file name and the flag for the engine.
 				// With no handler attached, both go back exactly as the engine sent them.
-				this.m_OnNeedImageFileNameDelegate(a, b, c, ref d, ref e);
+				this.m_OnNeedImageFileNameDelegate(ImageWidthPixels, ImageHeightPixels, ImageFormat, ref FileName, ref CreateNewImage);
 			}
 		}
 
 
-		public void OnCellDrawEx(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p, ref TxgtHAlignment q, ref int r)
+		public void OnCellDrawEx(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom, ref TxgtHAlignment Align, ref int TextColor)
 		{
 			if (this.m_OnCellDrawExDelegate != null)
 			{
 				// Each ref argument is passed through as a ref, so any change the handler makes to
 				// a cell's pen, brush, font, borders, margins, alignment or the last integer
 				// reaches the engine when this method returns.
-				this.m_OnCellDrawExDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p, ref q, ref r);
+				this.m_OnCellDrawExDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom, ref Align, ref TextColor);
 			}
 		}
 
@@ -130,51 +130,51 @@ namespace eDocEngineX
 		}
 
 
-		public void OnCalcVariables(string a, ref string b)
+		public void OnCalcVariables(string Variables, ref string Value)
 		{
 			if (this.m_OnCalcVariablesDelegate != null)
 			{
 				// The handler writes the variable's value into b. With no handler, b returns
 				// unchanged, so the engine keeps whatever it passed in.
-				this.m_OnCalcVariablesDelegate(a, ref b);
+				this.m_OnCalcVariablesDelegate(Variables, ref Value);
 			}
 		}
 
 
-		public void OnError(string a)
+		public void OnError(string Msg)
 		{
 			if (this.m_OnErrorDelegate != null)
 			{
-				this.m_OnErrorDelegate(a);
+				this.m_OnErrorDelegate(Msg);
 			}
 		}
 
 
-		public void OnCellDraw(int a, int b, ref int c, ref TxgtPenStyle d, ref int e, ref int f, ref TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p)
+		public void OnCellDraw(int Row, int Column, ref int PenColor, ref TxgtPenStyle PenStyle, ref int PenWidth, ref int BrushColor, ref TxgtBrushStyle BrushStyle, ref stdole.IFontDisp Font, ref bool FrameIsLeft, ref bool FrameIsTop, ref bool FrameIsRight, ref bool FrameIsBottom, ref double FrameLeft, ref double FrameTop, ref double FrameRight, ref double FrameBottom)
 		{
 			if (this.m_OnCellDrawDelegate != null)
 			{
-				this.m_OnCellDrawDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
+				this.m_OnCellDrawDelegate(Row, Column, ref PenColor, ref PenStyle, ref PenWidth, ref BrushColor, ref BrushStyle, ref Font, ref FrameIsLeft, ref FrameIsTop, ref FrameIsRight, ref FrameIsBottom, ref FrameLeft, ref FrameTop, ref FrameRight, ref FrameBottom);
 			}
 		}
 
 
-		public void OnEMail(ref gtEMailSettingsX a, ref bool b, ref bool c)
+		public void OnEMail(ref gtEMailSettingsX EMailInfo, ref bool Continue, ref bool CancelEmail)
 		{
 			if (this.m_OnEMailDelegate != null)
 			{
 				// The settings and both flags are ref, so the handler can change the e-mail
 				// settings and the flags before the engine uses them.
-				this.m_OnEMailDelegate(ref a, ref b, ref c);
+				this.m_OnEMailDelegate(ref EMailInfo, ref Continue, ref CancelEmail);
 			}
 		}
 
 
-		public void OnEMailStatus(TxgtIdStatus a, string b)
+		public void OnEMailStatus(TxgtIdStatus AStatus, string AStatusText)
 		{
 			if (this.m_OnEMailStatusDelegate != null)
 			{
-				this.m_OnEMailStatusDelegate(a, b);
+				this.m_OnEMailStatusDelegate(AStatus, AStatusText);
 			}
 		}
 
@@ -206,11 +206,11 @@ namespace eDocEngineX
 		}
 
 
-		public void OnEMailError(string a)
+		public void OnEMailError(string ErrMsg)
 		{
 			if (this.m_OnEMailErrorDelegate != null)
 			{
-				this.m_OnEMailErrorDelegate(a);
+				this.m_OnEMailErrorDelegate(ErrMsg);
 			}
 		}
 		/// <summary>
