@@ -166,14 +166,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("BackgroundColor",AxHost.ActiveXInvokeKind.PropertyGet);
-				uint retVal = ocx.BackgroundColor;
-				return AxHost.GetColorFromOleColor((uint)retVal);
+				return AxHost.GetColorFromOleColor(ocx.BackgroundColor);
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("BackgroundColor",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BackgroundColor = (uint)AxHost.GetOleColorFromColor(value);
+				ocx.BackgroundColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -232,14 +231,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("ScaleX",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.ScaleX;
-				return (double)retVal;
+				return ocx.ScaleX;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("ScaleX",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ScaleX = (double)value;
+				ocx.ScaleX = value;
 			}
 		}
 
@@ -251,14 +249,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("ScaleY",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.ScaleY;
-				return (double)retVal;
+				return ocx.ScaleY;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("ScaleY",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ScaleY = (double)value;
+				ocx.ScaleY = value;
 			}
 		}
 
@@ -274,8 +271,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("CurrentPage",AxHost.ActiveXInvokeKind.PropertyGet);
-				int retVal = ocx.CurrentPage;
-				return (int)retVal;
+				return ocx.CurrentPage;
 			}
 		}
 
@@ -290,8 +286,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageCount",AxHost.ActiveXInvokeKind.PropertyGet);
-				int retVal = ocx.PageCount;
-				return (int)retVal;
+				return ocx.PageCount;
 			}
 		}
 
@@ -402,8 +397,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("DoubleBuffered",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.DoubleBuffered;
-				return (bool)retVal;
+				return ocx.DoubleBuffered;
 			}
 			set
 			{
@@ -425,8 +419,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("AlignDisabled",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.AlignDisabled;
-				return (bool)retVal;
+				return ocx.AlignDisabled;
 			}
 		}
 
@@ -442,8 +435,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("VisibleDockClientCount",AxHost.ActiveXInvokeKind.PropertyGet);
-				int retVal = ocx.VisibleDockClientCount;
-				return (int)retVal;
+				return ocx.VisibleDockClientCount;
 			}
 		}
  
@@ -506,8 +498,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("Canvas",AxHost.ActiveXInvokeKind.PropertyGet);
-				int retVal = ocx.Canvas;
-				return (int)retVal;
+				return ocx.Canvas;
 			}
 		}
 
@@ -523,8 +514,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("RenderText",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.RenderText;
-				return (bool)retVal;
+				return ocx.RenderText;
 			}
 			set
 			{
@@ -542,8 +532,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("RenderImage",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.RenderImage;
-				return (bool)retVal;
+				return ocx.RenderImage;
 			}
 			set
 			{
@@ -561,8 +550,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("RenderShape",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.RenderShape;
-				return (bool)retVal;
+				return ocx.RenderShape;
 			}
 			set
 			{
@@ -671,7 +659,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PenColor",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PenColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.PenColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -704,8 +692,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PenWidth",AxHost.ActiveXInvokeKind.PropertyGet);
-				int retVal = ocx.PenWidth;
-				return (int)retVal;
+				return ocx.PenWidth;
 			}
 			set
 			{
@@ -727,14 +714,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("BrushColor",AxHost.ActiveXInvokeKind.PropertyGet);
-				uint retVal = ocx.BrushColor;
-				return AxHost.GetColorFromOleColor((uint)retVal);
+				return AxHost.GetColorFromOleColor(ocx.BrushColor);
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("BrushColor",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BrushColor = (uint)AxHost.GetOleColorFromColor(value);
+				ocx.BrushColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -789,14 +775,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageWidth",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.PageWidth;
-				return (double)retVal;
+				return ocx.PageWidth;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageWidth",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PageWidth = (double)value;
+				ocx.PageWidth = value;
 			}
 		}
 
@@ -808,14 +793,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageHeight",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.PageHeight;
-				return (double)retVal;
+				return ocx.PageHeight;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageHeight",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PageHeight = (double)value;
+				ocx.PageHeight = value;
 			}
 		}
 
@@ -848,14 +832,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageLeftMargin",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.PageLeftMargin;
-				return (double)retVal;
+				return ocx.PageLeftMargin;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageLeftMargin",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PageLeftMargin = (double)value;
+				ocx.PageLeftMargin = value;
 			}
 		}
 
@@ -867,14 +850,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageRightMargin",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.PageRightMargin;
-				return (double)retVal;
+				return ocx.PageRightMargin;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageRightMargin",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PageRightMargin = (double)value;
+				ocx.PageRightMargin = value;
 			}
 		}
 
@@ -886,14 +868,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageTopMargin",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.PageTopMargin;
-				return (double)retVal;
+				return ocx.PageTopMargin;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageTopMargin",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PageTopMargin = (double)value;
+				ocx.PageTopMargin = value;
 			}
 		}
 
@@ -905,14 +886,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageBottomMargin",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.PageBottomMargin;
-				return (double)retVal;
+				return ocx.PageBottomMargin;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageBottomMargin",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PageBottomMargin = (double)value;
+				ocx.PageBottomMargin = value;
 			}
 		}
 
@@ -924,14 +904,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageHeaderHeight",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.PageHeaderHeight;
-				return (double)retVal;
+				return ocx.PageHeaderHeight;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageHeaderHeight",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PageHeaderHeight = (double)value;
+				ocx.PageHeaderHeight = value;
 			}
 		}
 
@@ -943,14 +922,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageFooterHeight",AxHost.ActiveXInvokeKind.PropertyGet);
-				double retVal = ocx.PageFooterHeight;
-				return (double)retVal;
+				return ocx.PageFooterHeight;
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PageFooterHeight",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PageFooterHeight = (double)value;
+				ocx.PageFooterHeight = value;
 			}
 		}
 
@@ -965,8 +943,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PrefOpenAfterCreate",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.PrefOpenAfterCreate;
-				return (bool)retVal;
+				return ocx.PrefOpenAfterCreate;
 			}
 			set
 			{
@@ -984,8 +961,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PrefEmailAfterCreate",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.PrefEmailAfterCreate;
-				return (bool)retVal;
+				return ocx.PrefEmailAfterCreate;
 			}
 			set
 			{
@@ -1003,8 +979,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PrefOutputToMemory",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.PrefOutputToMemory;
-				return (bool)retVal;
+				return ocx.PrefOutputToMemory;
 			}
 			set
 			{
@@ -1022,8 +997,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PrefProcessAfterEachPage",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.PrefProcessAfterEachPage;
-				return (bool)retVal;
+				return ocx.PrefProcessAfterEachPage;
 			}
 			set
 			{
@@ -1041,8 +1015,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PrefShowSetupDialog",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.PrefShowSetupDialog;
-				return (bool)retVal;
+				return ocx.PrefShowSetupDialog;
 			}
 			set
 			{
@@ -1080,14 +1053,13 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("TextColor",AxHost.ActiveXInvokeKind.PropertyGet);
-				uint retVal = ocx.TextColor;
-				return AxHost.GetColorFromOleColor((uint)retVal);
+				return AxHost.GetColorFromOleColor(ocx.TextColor);
 			}
 			set
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("TextColor",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TextColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+				ocx.TextColor = AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -1099,8 +1071,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("BackgroundImageEnabled",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.BackgroundImageEnabled;
-				return (bool)retVal;
+				return ocx.BackgroundImageEnabled;
 			}
 			set
 			{
@@ -1136,8 +1107,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PrefCalculateVariables",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.PrefCalculateVariables;
-				return (bool)retVal;
+				return ocx.PrefCalculateVariables;
 			}
 			set
 			{
@@ -1158,8 +1128,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("AbortCreation",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.AbortCreation;
-				return (bool)retVal;
+				return ocx.AbortCreation;
 			}
 			set
 			{
@@ -1177,8 +1146,7 @@ namespace AxeDocEngineX
 			{
 				if( ocx == null )
 					throw new AxHost.InvalidActiveXStateException("PrefUseImagesAsResources",AxHost.ActiveXInvokeKind.PropertyGet);
-				bool retVal = ocx.PrefUseImagesAsResources;
-				return (bool)retVal;
+				return ocx.PrefUseImagesAsResources;
 			}
 			set
 			{
@@ -1264,8 +1232,7 @@ namespace AxeDocEngineX
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("ActivateLicense",AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool retVal = ocx.ActivateLicense(licenseKey);
-			return (bool)retVal;
+			return ocx.ActivateLicense(licenseKey);
 		}
 
 		/// <summary>
@@ -1334,8 +1301,7 @@ namespace AxeDocEngineX
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("NewRow",AxHost.ActiveXInvokeKind.MethodInvoke);
-			double retVal = ocx.NewRow();
-			return (double)retVal;
+			return ocx.NewRow();
 		}
 
 		/// <summary>
@@ -1387,16 +1353,14 @@ namespace AxeDocEngineX
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("AddImageMemAsResource",AxHost.ActiveXInvokeKind.MethodInvoke);
-			int retVal = ocx.AddImageMemAsResource(imageBuf, bufSize, imageType);
-			return (int)retVal;
+			return ocx.AddImageMemAsResource(imageBuf, bufSize, imageType);
 		}
 
 		public virtual int AddImageAsResource(int imageHandle, TxgtImageType imageType)
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("AddImageAsResource",AxHost.ActiveXInvokeKind.MethodInvoke);
-			int retVal = ocx.AddImageAsResource(imageHandle, imageType);
-			return (int)retVal;
+			return ocx.AddImageAsResource(imageHandle, imageType);
 		}
 
 		public virtual void DrawImageMemC(int columnNo, double width, double height, int imageBuf, int bufSize, TxgtImageType imageType)
@@ -1465,8 +1429,7 @@ namespace AxeDocEngineX
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("TextOut",AxHost.ActiveXInvokeKind.MethodInvoke);
-			double retVal = ocx.TextOut(text);
-			return (double)retVal;
+			return ocx.TextOut(text);
 		}
 
 		public virtual void TextOutC(int columnNo, string text)
@@ -1497,24 +1460,21 @@ namespace AxeDocEngineX
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("UseRightToLeftScrollBar",AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool retVal = ocx.UseRightToLeftScrollBar();
-			return (bool)retVal;
+			return ocx.UseRightToLeftScrollBar();
 		}
 
 		public virtual bool UseRightToLeftReading()
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("UseRightToLeftReading",AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool retVal = ocx.UseRightToLeftReading();
-			return (bool)retVal;
+			return ocx.UseRightToLeftReading();
 		}
 
 		public virtual bool IsRightToLeft()
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("IsRightToLeft",AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool retVal = ocx.IsRightToLeft();
-			return (bool)retVal;
+			return ocx.IsRightToLeft();
 		}
 
 		public virtual void InitiateAction()
@@ -1528,8 +1488,7 @@ namespace AxeDocEngineX
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("DrawTextBiDiModeFlagsReadingOnly",AxHost.ActiveXInvokeKind.MethodInvoke);
-			int retVal = ocx.DrawTextBiDiModeFlagsReadingOnly();
-			return (int)retVal;
+			return ocx.DrawTextBiDiModeFlagsReadingOnly();
 		}
  
 		/// <summary>
@@ -1547,16 +1506,14 @@ namespace AxeDocEngineX
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("TextHeight",AxHost.ActiveXInvokeKind.MethodInvoke);
-			double retVal = ocx.TextHeight(text);
-			return (double)retVal;
+			return ocx.TextHeight(text);
 		}
 
 		public virtual Double TextWidth(string text)
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("TextWidth",AxHost.ActiveXInvokeKind.MethodInvoke);
-			double retVal = ocx.TextWidth(text);
-			return (double)retVal;
+			return ocx.TextWidth(text);
 		}
 
 		/// <summary>
@@ -1664,8 +1621,7 @@ namespace AxeDocEngineX
 		{
 			if( ocx == null )
 				throw new AxHost.InvalidActiveXStateException("NewRowH",AxHost.ActiveXInvokeKind.MethodInvoke);
-			double retVal = ocx.NewRowH(height);
-			return (double)retVal;
+			return ocx.NewRowH(height);
 		}
 
 		public virtual void EndPara()
