@@ -93,7 +93,7 @@ namespace AxeDocEngineX
         /// The DispId values must match the engine's type library. Changing one breaks the dispatch
         /// mapping for this member.
         /// </summary>
-        [DispId((int)(203))]
+        [DispId(203)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool OutputStylesToCSSFile
         {
@@ -115,7 +115,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(204))]
+        [DispId(204)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool OutputScriptsToJSFile
         {
@@ -137,7 +137,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(205))]
+        [DispId(205)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string CSSFileName
         {
@@ -159,7 +159,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(206))]
+        [DispId(206)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string JSFileName
         {
@@ -186,7 +186,7 @@ namespace AxeDocEngineX
         /// engine's BackgroundImage. Values cross the boundary as stdole.IPictureDisp and are
         /// converted with the AxHost picture helpers in both directions.
         /// </summary>
-        [DispId((int)(207))]
+        [DispId(207)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [ComAliasName("stdole.IPictureDisp")]
         virtual public Image CtlBackgroundImage
@@ -213,7 +213,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(208))]
+        [DispId(208)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.TxgtBackgroundDisplayType BackgroundImageDisplayType
         {
@@ -240,7 +240,7 @@ namespace AxeDocEngineX
         /// getter and setter convert to and from System.Drawing.Color so callers never handle the
         /// raw value.
         /// </summary>
-        [DispId((int)(209))]
+        [DispId(209)]
         [ComAliasName("System.UInt32")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public Color BackgroundColor
@@ -267,7 +267,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(235))]
+        [DispId(235)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string FileName
         {
@@ -296,7 +296,7 @@ namespace AxeDocEngineX
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [ComAliasName("stdole.IFontDisp")]
-        [DispId((int)(-512))]
+        [DispId(-512)]
         public override Font Font
         {
             // Unlike most members, Font does not throw when the control is absent. It falls back
@@ -330,7 +330,7 @@ namespace AxeDocEngineX
         /// Read-only: there is no setter, so page position can only change through engine calls
         /// such as NewPage or SetWorkingPage.
         /// </summary>
-        [DispId((int)(238))]
+        [DispId(238)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public int CurrentPage
         {
@@ -347,7 +347,7 @@ namespace AxeDocEngineX
         /// <summary>
         /// Read-only count reported by the engine.
         /// </summary>
-        [DispId((int)(239))]
+        [DispId(239)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public int PageCount
         {
@@ -364,7 +364,7 @@ namespace AxeDocEngineX
         /// <summary>
         /// Read-only. It reflects the engine state and is never set from the wrapper.
         /// </summary>
-        [DispId((int)(240))]
+        [DispId(240)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.TxgtEngineStatus EngineStatus
         {
@@ -378,7 +378,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(241))]
+        [DispId(241)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.TxgtReferencePoint ReferencePoint
         {
@@ -400,7 +400,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(243))]
+        [DispId(243)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string FileExtension
         {
@@ -422,7 +422,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(244))]
+        [DispId(244)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string FileDescription
         {
@@ -444,7 +444,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(246))]
+        [DispId(246)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.TxgtUnitType MeasurementUnit
         {
@@ -466,7 +466,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(249))]
+        [DispId(249)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool DoubleBuffered
@@ -489,7 +489,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(250))]
+        [DispId(250)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool AlignDisabled
@@ -504,7 +504,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(251))]
+        [DispId(251)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public int VisibleDockClientCount
@@ -523,7 +523,7 @@ namespace AxeDocEngineX
         /// DispId -514 is the standard OLE enabled dispatch id. Like Font, Enabled falls back to
         /// the base value instead of throwing while the control is absent.
         /// </summary>
-        [DispId((int)(-514))]
+        [DispId(-514)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override bool Enabled
@@ -554,7 +554,7 @@ namespace AxeDocEngineX
         /// The Ctl prefix avoids hiding Control.Visible. This reads and writes the engine's own
         /// Visible flag, not the host window's visibility.
         /// </summary>
-        [DispId((int)(257))]
+        [DispId(257)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool CtlVisible
@@ -580,7 +580,7 @@ namespace AxeDocEngineX
         /// <summary>
         /// Read-only int obtained from the engine and returned unchanged.
         /// </summary>
-        [DispId((int)(259))]
+        [DispId(259)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public int Canvas
         {
@@ -600,7 +600,7 @@ namespace AxeDocEngineX
         /// TOCPageSettings and CustomMetaInfo, which is why none of them has a setter and they are
         /// hidden from the designer.
         /// </summary>
-        [DispId((int)(260))]
+        [DispId(260)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.gtEMailSettingsX EMailSettings
@@ -615,7 +615,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(263))]
+        [DispId(263)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool RenderText
         {
@@ -637,7 +637,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(264))]
+        [DispId(264)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool RenderImage
         {
@@ -659,7 +659,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(265))]
+        [DispId(265)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool RenderShape
         {
@@ -681,7 +681,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(286))]
+        [DispId(286)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.gtTextFormattingX TextFormatting
@@ -696,7 +696,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(287))]
+        [DispId(287)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.gtTableSettingsX TableSettings
@@ -711,7 +711,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(288))]
+        [DispId(288)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.gtFrameX Frame
@@ -726,7 +726,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(289))]
+        [DispId(289)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.gtImageSettingsX ImageSettings
@@ -741,7 +741,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(290))]
+        [DispId(290)]
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.gtBorderX PageBorder
@@ -756,7 +756,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(292))]
+        [DispId(292)]
         [ComAliasName("System.UInt32")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public Color PenColor
@@ -779,7 +779,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(294))]
+        [DispId(294)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.TxgtPenStyle PenStyle
         {
@@ -801,7 +801,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(295))]
+        [DispId(295)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public int PenWidth
         {
@@ -823,7 +823,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(297))]
+        [DispId(297)]
         [ComAliasName("System.UInt32")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public Color BrushColor
@@ -846,7 +846,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(298))]
+        [DispId(298)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.TxgtBrushStyle BrushStyle
         {
@@ -868,7 +868,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(299))]
+        [DispId(299)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string DocInfoAuthor
         {
@@ -890,7 +890,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(300))]
+        [DispId(300)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string DocInfoSubject
         {
@@ -912,7 +912,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(301))]
+        [DispId(301)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string DocInfoCreator
         {
@@ -934,7 +934,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(302))]
+        [DispId(302)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string DocInfoTitle
         {
@@ -956,7 +956,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(303))]
+        [DispId(303)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string DocInfoKeywords
         {
@@ -978,7 +978,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(304))]
+        [DispId(304)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefOpenAfterCreate
         {
@@ -1000,7 +1000,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(305))]
+        [DispId(305)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefEmailAfterCreate
         {
@@ -1022,7 +1022,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(306))]
+        [DispId(306)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefOutputToMemory
         {
@@ -1044,7 +1044,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(307))]
+        [DispId(307)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefProcessAfterEachPage
         {
@@ -1066,7 +1066,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(308))]
+        [DispId(308)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefShowSetupDialog
         {
@@ -1088,7 +1088,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(309))]
+        [DispId(309)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefActiveHyperLinks
         {
@@ -1110,7 +1110,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(310))]
+        [DispId(310)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.TxgtPaperSize PagePaperSize
         {
@@ -1132,7 +1132,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(311))]
+        [DispId(311)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public double PageWidth
         {
@@ -1154,7 +1154,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(312))]
+        [DispId(312)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public double PageHeight
         {
@@ -1176,7 +1176,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(313))]
+        [DispId(313)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public eDocEngineX.TxgtPrinterOrientation PageOrientation
         {
@@ -1198,7 +1198,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(314))]
+        [DispId(314)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public double PageLeftMargin
         {
@@ -1220,7 +1220,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(315))]
+        [DispId(315)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public double PageRightMargin
         {
@@ -1242,7 +1242,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(316))]
+        [DispId(316)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public double PageTopMargin
         {
@@ -1264,7 +1264,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(317))]
+        [DispId(317)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public double PageBottomMargin
         {
@@ -1286,7 +1286,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(318))]
+        [DispId(318)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public double PageHeaderHeight
         {
@@ -1308,7 +1308,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(319))]
+        [DispId(319)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public double PageFooterHeight
         {
@@ -1330,7 +1330,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(320))]
+        [DispId(320)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [ComAliasName("System.UInt32")]
         virtual public Color TextColor
@@ -1353,7 +1353,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(291))]
+        [DispId(291)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Browsable(false)]
         virtual public eDocEngineX.gtHTMLNavigatorX Navigator
@@ -1368,7 +1368,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(296))]
+        [DispId(296)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefSingleFile
         {
@@ -1390,7 +1390,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(321))]
+        [DispId(321)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefAutoScroll
         {
@@ -1412,7 +1412,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(322))]
+        [DispId(322)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefOptimizeForIE
         {
@@ -1434,7 +1434,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(323))]
+        [DispId(323)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefPageEndLines
         {
@@ -1456,7 +1456,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(324))]
+        [DispId(324)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Browsable(false)]
         virtual public eDocEngineX.gtTOCPageSettingsX TOCPageSettings
@@ -1471,7 +1471,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(330))]
+        [DispId(330)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool BackgroundImageEnabled
         {
@@ -1493,7 +1493,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(331))]
+        [DispId(331)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public string LocalizationFile
         {
@@ -1515,7 +1515,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(247))]
+        [DispId(247)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefCalculateVariables
         {
@@ -1540,7 +1540,7 @@ namespace AxeDocEngineX
         /// <summary>
         /// Exposed as a settable flag on the engine; the wrapper only forwards the value.
         /// </summary>
-        [DispId((int)(248))]
+        [DispId(248)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool AbortCreation
         {
@@ -1562,7 +1562,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(333))]
+        [DispId(333)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         [Browsable(false)]
         virtual public eDocEngineX.gtHTMLCustomMetaInfoX CustomMetaInfo
@@ -1581,7 +1581,7 @@ namespace AxeDocEngineX
         /// Returned as a plain object because the engine exposes it as a COM variant. Callers must
         /// cast it to the array type they expect.
         /// </summary>
-        [DispId((int)(335))]
+        [DispId(335)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public object HTMLFileNames
         {
@@ -1598,7 +1598,7 @@ namespace AxeDocEngineX
         /// <summary>
         /// Same shape as HTMLFileNames: an untyped variant that the caller has to cast.
         /// </summary>
-        [DispId((int)(336))]
+        [DispId(336)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public object RelatedFileNames
         {
@@ -1612,7 +1612,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(338))]
+        [DispId(338)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool PrefUseImagesAsResources
         {
@@ -1634,7 +1634,7 @@ namespace AxeDocEngineX
             }
         }
 
-        [DispId((int)(345))]
+        [DispId(345)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         virtual public bool TransparentBackground
         {

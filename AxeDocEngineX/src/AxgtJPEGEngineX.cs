@@ -100,7 +100,7 @@ namespace AxeDocEngineX
 		[DispId(234), BrowsableAttribute(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), System.Runtime.InteropServices.ComAliasNameAttribute("System.UInt32")]
 		public virtual System.Drawing.Color BackgroundColor {
 				get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("BackgroundColor", AxHost.ActiveXInvokeKind.PropertyGet); return (System.Drawing.Color) AxHost.GetColorFromOleColor(ocx.BackgroundColor); }
-				set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("BackgroundColor", AxHost.ActiveXInvokeKind.PropertySet); ocx.BackgroundColor = (uint) AxHost.GetOleColorFromColor(value); }
+				set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("BackgroundColor", AxHost.ActiveXInvokeKind.PropertySet); ocx.BackgroundColor = AxHost.GetOleColorFromColor(value); }
 		}
 		
 		/// <summary>
@@ -283,7 +283,7 @@ namespace AxeDocEngineX
 		[DispId(293), BrowsableAttribute(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), System.Runtime.InteropServices.ComAliasNameAttribute("System.UInt32")]
 		public virtual System.Drawing.Color PenColor {
 				get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("PenColor", AxHost.ActiveXInvokeKind.PropertyGet); return (System.Drawing.Color) AxHost.GetColorFromOleColor(ocx.PenColor); }
-				set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("PenColor", AxHost.ActiveXInvokeKind.PropertySet); ocx.PenColor = (uint) AxHost.GetOleColorFromColor(value); }
+				set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("PenColor", AxHost.ActiveXInvokeKind.PropertySet); ocx.PenColor = AxHost.GetOleColorFromColor(value); }
 		}
 		
 		[DispId(295), BrowsableAttribute(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -301,7 +301,7 @@ namespace AxeDocEngineX
 		[DispId(297), BrowsableAttribute(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), System.Runtime.InteropServices.ComAliasNameAttribute("System.UInt32")]
 		public virtual System.Drawing.Color BrushColor {
 				get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("BrushColor", AxHost.ActiveXInvokeKind.PropertyGet); return (System.Drawing.Color) AxHost.GetColorFromOleColor(ocx.BrushColor); }
-				set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("BrushColor", AxHost.ActiveXInvokeKind.PropertySet); ocx.BrushColor = (uint) AxHost.GetOleColorFromColor(value); }
+				set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("BrushColor", AxHost.ActiveXInvokeKind.PropertySet); ocx.BrushColor = AxHost.GetOleColorFromColor(value); }
 		}
 		
 		[DispId(298), BrowsableAttribute(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -412,7 +412,7 @@ namespace AxeDocEngineX
 		[BrowsableAttribute(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(248), System.Runtime.InteropServices.ComAliasNameAttribute("System.UInt32")]
 		public virtual System.Drawing.Color TextColor {
 				get { if (ocx == null) throw new AxHost.InvalidActiveXStateException("TextColor", AxHost.ActiveXInvokeKind.PropertyGet); return (System.Drawing.Color) AxHost.GetColorFromOleColor(ocx.TextColor); }
-				set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("TextColor", AxHost.ActiveXInvokeKind.PropertySet); ocx.TextColor = (uint) AxHost.GetOleColorFromColor(value); }
+				set { if (ocx == null) throw new AxHost.InvalidActiveXStateException("TextColor", AxHost.ActiveXInvokeKind.PropertySet); ocx.TextColor = AxHost.GetOleColorFromColor(value); }
 		}
 		
 		[DispId(318), BrowsableAttribute(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

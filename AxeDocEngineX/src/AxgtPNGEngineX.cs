@@ -229,7 +229,7 @@ namespace AxeDocEngineX
                 }
                 // Alpha is not carried. For example, Color.FromArgb(128, 0, 0, 255) goes out as
                 // 0x00FF0000, the same as opaque blue, and reads back with alpha 255.
-                this.ocx.BackgroundColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.BackgroundColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -730,7 +730,7 @@ namespace AxeDocEngineX
                 {
                     throw new AxHost.InvalidActiveXStateException("PenColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.PenColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.PenColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -803,7 +803,7 @@ namespace AxeDocEngineX
                 {
                     throw new AxHost.InvalidActiveXStateException("BrushColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.BrushColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.BrushColor = AxHost.GetOleColorFromColor(value);
             }
         }
         
@@ -1374,7 +1374,7 @@ namespace AxeDocEngineX
                 {
                     throw new AxHost.InvalidActiveXStateException("TextColor", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.TextColor = ((uint)(AxHost.GetOleColorFromColor(value)));
+                this.ocx.TextColor = AxHost.GetOleColorFromColor(value);
             }
         }
         

@@ -81,7 +81,7 @@ namespace AxeDocEngineX {
 				}
 				// Named colours and RGB colours both reach the engine as an OLE colour value.
 				// Alpha is not carried, so a semi-transparent Color is stored as opaque.
-				ocx.BackgroundColor = (uint) System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+				ocx.BackgroundColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -468,7 +468,7 @@ namespace AxeDocEngineX {
 				if(ocx == null) {
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PenColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.PenColor = (uint) System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+				ocx.PenColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -516,7 +516,7 @@ namespace AxeDocEngineX {
 				if(ocx == null) {
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BrushColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.BrushColor = (uint) System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+				ocx.BrushColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 
@@ -786,7 +786,7 @@ namespace AxeDocEngineX {
 				if(ocx == null) {
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("TextColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
 				}
-				ocx.TextColor = (uint) System.Windows.Forms.AxHost.GetOleColorFromColor(value);
+				ocx.TextColor = System.Windows.Forms.AxHost.GetOleColorFromColor(value);
 			}
 		}
 
